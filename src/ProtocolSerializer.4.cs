@@ -1080,5 +1080,31 @@ namespace SanGuo.Protocol
             }
             ProtoWriter.WriteByte(parsedType1.nOpType, writer);
         }
+                
+        static  NGReqUpLeagueFlag ReadNGReqUpLeagueFlag(NGReqUpLeagueFlag value, ProtoReader reader)
+        {
+            NGReqUpLeagueFlag parsedType1 = value;
+            if (parsedType1 == null)
+            {
+                NGReqUpLeagueFlag created = new NGReqUpLeagueFlag();
+                ProtoReader.NoteObject(created, reader);
+                parsedType1 = created;
+            }
+            if (parsedType1 == null)
+            {
+                NGReqUpLeagueFlag created = new NGReqUpLeagueFlag();
+                ProtoReader.NoteObject(created, reader);
+                parsedType1 = created;
+            }
+            byte _nOpType = reader.ReadByte();
+            parsedType1.nOpType = _nOpType;
+            if (parsedType1 == null)
+            {
+                NGReqUpLeagueFlag created = new NGReqUpLeagueFlag();
+                ProtoReader.NoteObject(created, reader);
+                parsedType1 = created;
+            }
+            return parsedType1;
+        }
     }
 }
