@@ -274,7 +274,7 @@ public sealed partial class ProtocolSerializer : TypeModel
             // An existing list on a reused object is appended to rather than replaced, so items
             // already in it stay in front of the newly read ones.
             var tmp = obj.items;
-            if(tmp == null) tmp = new global::System.Collections.Generic.List<global::SanGuo.Protocol.ClientReadCacheDataItem>();
+            if(tmp == null) { tmp = new global::System.Collections.Generic.List<global::SanGuo.Protocol.ClientReadCacheDataItem>(); obj.items = tmp; }
             var count = source.ReadUInt16();
             // Reads exactly the announced number of items, so an empty list costs only the
             // two-byte count and the loop body never runs.
@@ -347,7 +347,7 @@ public sealed partial class ProtocolSerializer : TypeModel
         if(obj == null) { var tmp = new ClientWriteCacheData(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
         {
             var tmp = obj.items;
-            if(tmp == null) tmp = new global::System.Collections.Generic.List<global::SanGuo.Protocol.ClientWriteCacheDataItem>();
+            if(tmp == null) { tmp = new global::System.Collections.Generic.List<global::SanGuo.Protocol.ClientWriteCacheDataItem>(); obj.items = tmp; }
             var count = source.ReadUInt16();
             while(count != 0)
             {
@@ -470,7 +470,7 @@ public sealed partial class ProtocolSerializer : TypeModel
         if(obj == null) { var tmp = new DailyData(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
         {
             var tmp = obj.itemarray;
-            if(tmp == null) tmp = new global::System.Collections.Generic.List<global::SanGuo.Protocol.IdCount>();
+            if(tmp == null) { tmp = new global::System.Collections.Generic.List<global::SanGuo.Protocol.IdCount>(); obj.itemarray = tmp; }
             var count = source.ReadUInt16();
             while(count != 0)
             {
@@ -621,7 +621,7 @@ public sealed partial class ProtocolSerializer : TypeModel
             // As with the other lists, existing entries on a reused object are kept and the new
             // ones appended.
             var tmp = obj.quenches;
-            if(tmp == null) tmp = new global::System.Collections.Generic.List<global::SanGuo.Protocol.Quenches>();
+            if(tmp == null) { tmp = new global::System.Collections.Generic.List<global::SanGuo.Protocol.Quenches>(); obj.quenches = tmp; }
             var count = source.ReadUInt16();
             while(count != 0)
             {
@@ -634,7 +634,7 @@ public sealed partial class ProtocolSerializer : TypeModel
             // This loop runs only after all quench entries are read, matching the order in which
             // the writer emits them.
             var tmp = obj.stones;
-            if(tmp == null) tmp = new global::System.Collections.Generic.List<global::System.UInt32>();
+            if(tmp == null) { tmp = new global::System.Collections.Generic.List<global::System.UInt32>(); obj.stones = tmp; }
             var count = source.ReadUInt16();
             while(count != 0)
             {
@@ -685,7 +685,7 @@ public sealed partial class ProtocolSerializer : TypeModel
         if(obj == null) { var tmp = new EquipPartResInfo(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
         {
             var tmp = obj.quenches;
-            if(tmp == null) tmp = new global::System.Collections.Generic.List<global::SanGuo.Protocol.Quenches>();
+            if(tmp == null) { tmp = new global::System.Collections.Generic.List<global::SanGuo.Protocol.Quenches>(); obj.quenches = tmp; }
             var count = source.ReadUInt16();
             while(count != 0)
             {

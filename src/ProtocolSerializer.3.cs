@@ -78,6 +78,7 @@ namespace SanGuo.Protocol
 			if (fieldItems_0 == null)
 			{
 				fieldItems_0 = new List<byte>();
+				instance.states = fieldItems_0;
 			}
 			// The reader always takes a 16-bit count here, so the stream must hold a count even
 			// when the writer had no list.
@@ -300,6 +301,7 @@ namespace SanGuo.Protocol
 			if (fieldItems_0 == null)
 			{
 				fieldItems_0 = new List<HeroShowInfo>();
+				instance.info = fieldItems_0;
 			}
 			UInt16 fieldCount_0 = source.ReadUInt16();
 			while (fieldCount_0-- > 0)
@@ -907,6 +909,7 @@ namespace SanGuo.Protocol
 			if (fieldItems_0 == null)
 			{
 				fieldItems_0 = new List<TChatUser>();
+				instance.users = fieldItems_0;
 			}
 			UInt16 fieldCount_0 = source.ReadUInt16();
 			while (fieldCount_0-- > 0)
@@ -1091,6 +1094,7 @@ namespace SanGuo.Protocol
 			if (fieldItems_0 == null)
 			{
 				fieldItems_0 = new List<THeroInfo>();
+				instance.heros = fieldItems_0;
 			}
 			UInt16 fieldCount_0 = source.ReadUInt16();
 			while (fieldCount_0-- > 0)
@@ -1173,6 +1177,7 @@ namespace SanGuo.Protocol
 			if (fieldItems_0 == null)
 			{
 				fieldItems_0 = new List<TTrialsAttr>();
+				instance.selfState1 = fieldItems_0;
 			}
 			// Each list has its own count, read just before its items. A count of 0 reads nothing
 			// further for that list.
@@ -1193,6 +1198,7 @@ namespace SanGuo.Protocol
 			if (fieldItems_1 == null)
 			{
 				fieldItems_1 = new List<TTrialsAttr>();
+				instance.selfState2 = fieldItems_1;
 			}
 			UInt16 fieldCount_1 = source.ReadUInt16();
 			while (fieldCount_1-- > 0)

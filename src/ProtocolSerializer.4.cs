@@ -680,11 +680,12 @@ namespace SanGuo.Protocol
             }
             // The loop below adds to the existing userCamp list, so entries already in a reused
             // instance stay ahead of the decoded ones. When userCamp is null, the decoded values
-            // go into a fresh local list that is not stored on the object.
+            // go into a fresh list that is stored on the object.
             List<uint> _arrhero12 = parsedType1.userCamp;
             if (_arrhero12 == null)
             {
                 _arrhero12 = new List<uint>();
+                parsedType1.userCamp = _arrhero12;
             }
             // The UInt16 count is decremented to zero. A count of 0 reads no elements, and the
             // largest count is 65535.
@@ -836,12 +837,13 @@ namespace SanGuo.Protocol
                 ProtoReader.NoteObject(created, reader);
                 parsedType1 = created;
             }
-            // Decoded bytes are appended to the existing eqSkills list. A new list is created when
-            // it is null but is not stored on the object.
+            // Decoded bytes are appended to the existing eqSkills list. A new list is created and
+            // stored on the object when it is null.
             List<byte> _arrhero12 = parsedType1.eqSkills;
             if (_arrhero12 == null)
             {
                 _arrhero12 = new List<byte>();
+                parsedType1.eqSkills = _arrhero12;
             }
             // The count runs down to zero, and a count of 0 reads no skill bytes.
             ushort _arrhero11 = reader.ReadUInt16();
@@ -950,6 +952,7 @@ namespace SanGuo.Protocol
             if (_arrhero12 == null)
             {
                 _arrhero12 = new List<NGTRoleSkill>();
+                parsedType1.skills = _arrhero12;
             }
             ushort _arrhero11 = reader.ReadUInt16();
             while (_arrhero11 > ((ushort) 0))
@@ -967,11 +970,12 @@ namespace SanGuo.Protocol
                 parsedType1 = created;
             }
             // Like skills, eqSkills is appended to when present. When it is null, the new list is
-            // held locally only.
+            // stored on the object.
             List<byte> _skillsType2List0 = parsedType1.eqSkills;
             if (_skillsType2List0 == null)
             {
                 _skillsType2List0 = new List<byte>();
+                parsedType1.eqSkills = _skillsType2List0;
             }
             // The shared counter is reloaded with the second list's count.
             _arrhero11 = reader.ReadUInt16();

@@ -797,12 +797,11 @@ namespace SanGuo.Protocol
             // Items are appended to whatever list the instance already holds, so reading into a
             // reused object adds to old entries rather than replacing them.
             localbuildlist = a.buildlist;
-            // A freshly created list is kept only in the local variable and is never assigned back
-            // to a.buildlist in this method, so items read into it are not visible on the returned
-            // object.
+            // A null buildlist gets a fresh list, stored on the instance before the items are read.
             if ((localbuildlist == default(System.Collections.Generic.List<TFamilyBuild>)))
             {
                 localbuildlist = new System.Collections.Generic.List<TFamilyBuild>();
+                a.buildlist = localbuildlist;
             }
             // The loop runs exactly as many times as this 16-bit count says; a count of 0 reads no
             // elements and leaves the list as it was.
@@ -820,11 +819,12 @@ namespace SanGuo.Protocol
                 OneBuf.ProtoReader.NoteObject(a, b);
             }
             // Same rule as buildlist: the application list is appended to in place, and a newly
-            // created list is held only locally.
+            // created list is stored on the instance.
             localapplist = a.applist;
             if ((localapplist == default(System.Collections.Generic.List<IdCount>)))
             {
                 localapplist = new System.Collections.Generic.List<IdCount>();
+                a.applist = localapplist;
             }
             hammingweightnum3 = b.ReadUInt16();
             while ((hammingweightnum3 > 0))
@@ -1000,11 +1000,12 @@ namespace SanGuo.Protocol
                 OneBuf.ProtoReader.NoteObject(a, b);
             }
             // Awards read into a reused instance are appended after existing ones; a new list
-            // created here stays local to this method.
+            // created here is stored on the instance.
             localawards = a.awards;
             if ((localawards == default(System.Collections.Generic.List<IdCount>)))
             {
                 localawards = new System.Collections.Generic.List<IdCount>();
+                a.awards = localawards;
             }
             hammingweightnum3 = b.ReadUInt16();
             while ((hammingweightnum3 > 0))
@@ -1152,12 +1153,13 @@ namespace SanGuo.Protocol
                 a = new AutoWashValInfo();
                 OneBuf.ProtoReader.NoteObject(a, b);
             }
-            // Properties are appended to any list already present; a newly created list is not
-            // stored back on the instance.
+            // Properties are appended to any list already present; a newly created list is
+            // stored on the instance.
             localvecProperty = a.vecProperty;
             if ((localvecProperty == default(System.Collections.Generic.List<StEquipIdCount>)))
             {
                 localvecProperty = new System.Collections.Generic.List<StEquipIdCount>();
+                a.vecProperty = localvecProperty;
             }
             hammingweightnum3 = b.ReadUInt16();
             while ((hammingweightnum3 > 0))

@@ -129,6 +129,22 @@ namespace SanGuo.Protocol.Tests
             Assert.Equal(new byte[] { 1, 2, 3 }, submit.buff);
         }
 
+        [Theory]
+        [InlineData(typeof(AckFamilyInfo))]
+        [InlineData(typeof(Equipment))]
+        [InlineData(typeof(GSTAckCommitCampRes))]
+        [InlineData(typeof(NGReqUpdateRoleSkill))]
+        public void DecodeIntoNullListsStoresTheNewLists(Type type)
+        {
+            object message = Filled(type);
+            object target = Activator.CreateInstance(type);
+            foreach (var field in type.GetFields().Where(f => f.FieldType.IsGenericType))
+            {
+                field.SetValue(target, null);
+            }
+            Assert.Equivalent(message, Decode(Encode(message), target, type), strict: true);
+        }
+
         [Fact]
         public void RefusesSubclassesUnknownTypesAndShortStreams()
         {
