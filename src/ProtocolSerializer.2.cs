@@ -21,6 +21,7 @@ public sealed partial class ProtocolSerializer : TypeModel
             {
                 ProtoWriter.WriteString(tmp, dest);
             }
+            else { ProtoWriter.WriteUInt16(0, dest); }
         }
         ProtoWriter.WriteUInt32(obj.itemId, dest);
     }
@@ -132,6 +133,7 @@ public sealed partial class ProtocolSerializer : TypeModel
             {
                 ProtoWriter.WriteString(tmp, dest);
             }
+            else { ProtoWriter.WriteUInt16(0, dest); }
         }
         ProtoWriter.WriteUInt32(obj.avatarid, dest);
         // One byte, so the value must fit in 0 to 255.
@@ -244,7 +246,7 @@ public sealed partial class ProtocolSerializer : TypeModel
         return obj;
     }
     /// <summary>
-    /// Only a list is written, so an object whose list is null adds nothing to the stream.
+    /// Only a list is written, so an object whose list is null writes just a count of 0.
     /// </summary>
     private static void WriteClientReadCacheData(ClientReadCacheData obj, ProtoWriter dest)
     {
@@ -264,6 +266,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                     WriteClientReadCacheDataItem(item, dest);
                 }
             }
+            else { ProtoWriter.WriteUInt16(0, dest); }
         }
     }
     private static ClientReadCacheData ReadClientReadCacheData(ClientReadCacheData obj, ProtoReader source)
@@ -290,7 +293,7 @@ public sealed partial class ProtocolSerializer : TypeModel
         return obj;
     }
     /// <summary>
-    /// The byte payload is written after the key; a null payload writes nothing for that field.
+    /// The byte payload is written after the key; a null payload writes a length of 0.
     /// </summary>
     private static void WriteClientReadCacheDataItem(ClientReadCacheDataItem obj, ProtoWriter dest)
     {
@@ -303,6 +306,7 @@ public sealed partial class ProtocolSerializer : TypeModel
             {
                 ProtoWriter.WriteBytes(tmp, dest);
             }
+            else { ProtoWriter.WriteUInt16(0, dest); }
         }
     }
     private static ClientReadCacheDataItem ReadClientReadCacheDataItem(ClientReadCacheDataItem obj, ProtoReader source)
@@ -339,6 +343,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                     WriteClientWriteCacheDataItem(item, dest);
                 }
             }
+            else { ProtoWriter.WriteUInt16(0, dest); }
         }
     }
     private static ClientWriteCacheData ReadClientWriteCacheData(ClientWriteCacheData obj, ProtoReader source)
@@ -375,6 +380,7 @@ public sealed partial class ProtocolSerializer : TypeModel
             {
                 ProtoWriter.WriteBytes(tmp, dest);
             }
+            else { ProtoWriter.WriteUInt16(0, dest); }
         }
     }
     private static ClientWriteCacheDataItem ReadClientWriteCacheDataItem(ClientWriteCacheDataItem obj, ProtoReader source)
@@ -452,6 +458,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                     WriteIdCount(item, dest);
                 }
             }
+            else { ProtoWriter.WriteUInt16(0, dest); }
         }
     }
     private static DailyData ReadDailyData(DailyData obj, ProtoReader source)
@@ -585,6 +592,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                     WriteQuenches(item, dest);
                 }
             }
+            else { ProtoWriter.WriteUInt16(0, dest); }
         }
         {
             
@@ -601,6 +609,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                     ProtoWriter.WriteUInt32(item, dest);
                 }
             }
+            else { ProtoWriter.WriteUInt16(0, dest); }
         }
     }
     private static Equipment ReadEquipment(Equipment obj, ProtoReader source)
@@ -667,6 +676,7 @@ public sealed partial class ProtocolSerializer : TypeModel
                     WriteQuenches(item, dest);
                 }
             }
+            else { ProtoWriter.WriteUInt16(0, dest); }
         }
     }
     private static EquipPartResInfo ReadEquipPartResInfo(EquipPartResInfo obj, ProtoReader source)

@@ -27,8 +27,7 @@ namespace SanGuo.Protocol
 
 			List<byte> _states = instance.states;
 
-			// A null list writes nothing at all, not even a zero count. A present but empty list
-			// writes a count of 0.
+			// A null list, like a present but empty one, writes a count of 0.
 			if (_states != null)
 			{
 				var items = _states;
@@ -41,6 +40,10 @@ namespace SanGuo.Protocol
 				{
 					ProtoWriter.WriteByte((Byte)item, dest);
 				}
+			}
+			else
+			{
+				ProtoWriter.WriteUInt16(0, dest);
 			}
 		}
 		/// <summary>
@@ -80,8 +83,8 @@ namespace SanGuo.Protocol
 				fieldItems_0 = new List<byte>();
 				instance.states = fieldItems_0;
 			}
-			// The reader always takes a 16-bit count here, so the stream must hold a count even
-			// when the writer had no list.
+			// The reader always takes a 16-bit count here; the writer writes one even when it had
+			// no list.
 			UInt16 fieldCount_0 = source.ReadUInt16();
 			// The post-decrement loop runs exactly fieldCount_0 times and ends at zero. A count of
 			// 0 reads no item bytes.
@@ -117,11 +120,15 @@ namespace SanGuo.Protocol
 			ProtoWriter.WriteUInt32((UInt32)instance.attackerId, dest);
 			String _attackerName = instance.attackerName;
 
-			// A null name writes no bytes, while the reader always reads a string at this
+			// A null name writes a length of 0, since the reader always reads a string at this
 			// position.
 			if (_attackerName != null)
 			{
 				ProtoWriter.WriteString(_attackerName, dest);
+			}
+			else
+			{
+				ProtoWriter.WriteUInt16(0, dest);
 			}
 			ProtoWriter.WriteUInt32((UInt32)instance.defenderId, dest);
 			String _defenderName = instance.defenderName;
@@ -129,6 +136,10 @@ namespace SanGuo.Protocol
 			if (_defenderName != null)
 			{
 				ProtoWriter.WriteString(_defenderName, dest);
+			}
+			else
+			{
+				ProtoWriter.WriteUInt16(0, dest);
 			}
 			// Single Type[Byte]
 			ProtoWriter.WriteByte((Byte)instance.win, dest);
@@ -244,6 +255,10 @@ namespace SanGuo.Protocol
 				{
 					WriteHeroShowInfo(item, dest);
 				}
+			}
+			else
+			{
+				ProtoWriter.WriteUInt16(0, dest);
 			}
 		}
 		/// <summary>
@@ -796,7 +811,7 @@ namespace SanGuo.Protocol
 
 
 		/// <summary>
-		/// Writes mid as 32 bits, then the battle bytes. A null array writes nothing for battle.
+		/// Writes mid as 32 bits, then the battle bytes. A null array writes a length of 0.
 		/// </summary>
 		static private void WriteGSTAckBattleCampRes(GSTAckBattleCampRes instance, ProtoWriter dest)
 		{
@@ -811,6 +826,10 @@ namespace SanGuo.Protocol
 			if (_battle != null)
 			{
 				ProtoWriter.WriteBytes(_battle, dest);
+			}
+			else
+			{
+				ProtoWriter.WriteUInt16(0, dest);
 			}
 		}
 		/// <summary>
@@ -862,7 +881,7 @@ namespace SanGuo.Protocol
 
 
 		/// <summary>
-		/// Writes a 16-bit count followed by each chat user. A null list writes no count.
+		/// Writes a 16-bit count followed by each chat user. A null list writes a count of 0.
 		/// </summary>
 		static private void WriteGSTAckBlackList(GSTAckBlackList instance, ProtoWriter dest)
 		{
@@ -883,6 +902,10 @@ namespace SanGuo.Protocol
 				{
 					WriteTChatUser(item, dest);
 				}
+			}
+			else
+			{
+				ProtoWriter.WriteUInt16(0, dest);
 			}
 		}
 		/// <summary>
@@ -997,8 +1020,8 @@ namespace SanGuo.Protocol
 
 			TChatUser _user = instance.user;
 
-			// A null user or a null name adds no bytes at its position, so every later field moves
-			// earlier in the stream.
+			// A null user adds no bytes at its position, so every later field moves earlier in the
+			// stream. A null name or hero list writes a count of 0.
 			if (_user != null)
 			{
 				WriteTChatUser(_user, dest);
@@ -1012,6 +1035,10 @@ namespace SanGuo.Protocol
 			{
 				ProtoWriter.WriteString(_name, dest);
 			}
+			else
+			{
+				ProtoWriter.WriteUInt16(0, dest);
+			}
 			List<THeroInfo> _heros = instance.heros;
 
 			if (_heros != null)
@@ -1024,6 +1051,10 @@ namespace SanGuo.Protocol
 				{
 					WriteTHeroInfo(item, dest);
 				}
+			}
+			else
+			{
+				ProtoWriter.WriteUInt16(0, dest);
 			}
 		}
 		/// <summary>
@@ -1128,8 +1159,7 @@ namespace SanGuo.Protocol
 
 			List<TTrialsAttr> _selfState1 = instance.selfState1;
 
-			// A null selfState1 writes no count, so the selfState2 count would be the first value
-			// the reader sees.
+			// A null selfState1 writes a count of 0, so the selfState2 count still comes second.
 			if (_selfState1 != null)
 			{
 				var items = _selfState1;
@@ -1139,6 +1169,10 @@ namespace SanGuo.Protocol
 				{
 					WriteTTrialsAttr(item, dest);
 				}
+			}
+			else
+			{
+				ProtoWriter.WriteUInt16(0, dest);
 			}
 			List<TTrialsAttr> _selfState2 = instance.selfState2;
 
@@ -1151,6 +1185,10 @@ namespace SanGuo.Protocol
 				{
 					WriteTTrialsAttr(item, dest);
 				}
+			}
+			else
+			{
+				ProtoWriter.WriteUInt16(0, dest);
 			}
 		}
 		/// <summary>

@@ -27,10 +27,11 @@ namespace SanGuo.Protocol
             // this order breaks ReadNGReqTravelCommitGround.
             ProtoWriter.WriteUInt16(parsedType1.buffLen, writer);
             byte[] parsedType2 = parsedType1.record;
-            // A null record writes only the length field. Sending a zero buffLen then keeps the
-            // frame consistent.
+            // A null record writes a length of 0 for its bytes. Sending a zero buffLen then keeps
+            // the frame consistent.
             if (parsedType2 == null)
             {
+                ProtoWriter.WriteUInt16(0, writer);
                 return;
             }
             else
@@ -415,9 +416,10 @@ namespace SanGuo.Protocol
             ProtoWriter.WriteUInt64(parsedType1.unEnemyUserID, writer);
             ProtoWriter.WriteUInt16(parsedType1.buffLen, writer);
             byte[] parsedType2 = parsedType1.buff;
-            // A null buff writes only the id and the length.
+            // A null buff writes the id, the length and a byte count of 0.
             if (parsedType2 == null)
             {
+                ProtoWriter.WriteUInt16(0, writer);
                 return;
             }
             else
@@ -638,11 +640,11 @@ namespace SanGuo.Protocol
             {
                 ThrowUnexpectedSubtype(typeof(NGReqTrialsSetCamp), parsedType1.GetType());
             }
-            // A null userCamp ends the message with nothing written for this field. An empty list
-            // writes a count of 0.
+            // A null userCamp, like an empty list, writes a count of 0.
             List<uint> parsedType2 = parsedType1.userCamp;
             if (parsedType2 == null)
             {
+                ProtoWriter.WriteUInt16(0, writer);
                 return;
             }
             else
@@ -651,9 +653,7 @@ namespace SanGuo.Protocol
                 int _arrhero11 = _item.Count;
                 // The count is cast to ushort, so it wraps above 65535. For example, 70000 entries
                 // write a count of 4464 but still write all 70000 values, and a reader would then
-                // lose its place in the stream. A null list writes no count at all. The reader
-                // still expects a count, so the sender and receiver only agree when the list is
-                // non-null.
+                // lose its place in the stream.
                 ProtoWriter.WriteUInt16((ushort) _arrhero11, writer);
                 foreach (uint _arrhero12 in _item)
                 {
@@ -797,6 +797,7 @@ namespace SanGuo.Protocol
             List<byte> parsedType2 = parsedType1.eqSkills;
             if (parsedType2 == null)
             {
+                ProtoWriter.WriteUInt16(0, writer);
                 return;
             }
             else
@@ -804,7 +805,7 @@ namespace SanGuo.Protocol
                 List<byte> _item = parsedType2;
                 int _arrhero11 = _item.Count;
                 // The count wraps above 65535 because of the ushort cast. A null eqSkills writes
-                // neither a count nor any items.
+                // a count of 0 and no items.
                 ProtoWriter.WriteUInt16((ushort) _arrhero11, writer);
                 foreach (byte _arrhero12 in _item)
                 {
@@ -878,8 +879,8 @@ namespace SanGuo.Protocol
             List<NGTRoleSkill> parsedType2 = parsedType1.skills;
             List<NGTRoleSkill> parsedType3;
             int _item;
-            // A null skills list writes no count, and eqSkills then follows immediately. The
-            // reader always expects a count here, so a null list shifts every later field.
+            // A null skills list writes a count of 0, since the reader always expects a count
+            // here.
             if (parsedType2 != null)
             {
                 parsedType3 = parsedType2;
@@ -893,9 +894,14 @@ namespace SanGuo.Protocol
                     WriteNGTRoleSkill(_arrhero11, writer);
                 }
             }
+            else
+            {
+                ProtoWriter.WriteUInt16(0, writer);
+            }
             List<byte> parsedType4 = parsedType1.eqSkills;
             if (parsedType4 == null)
             {
+                ProtoWriter.WriteUInt16(0, writer);
                 return;
             }
             else

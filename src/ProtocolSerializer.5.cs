@@ -145,6 +145,7 @@ public sealed partial class ProtocolSerializer : TypeModel
             {
                 ProtoWriter.WriteString(tmp, dest);
             }
+            else { ProtoWriter.WriteUInt16(0, dest); }
         }
     }
     private static TChatUser ReadTChatUser(TChatUser obj, ProtoReader source)

@@ -649,11 +649,10 @@ namespace SanGuo.Protocol
             // layer comes before battle; the reader relies on this order to know where the byte
             // payload begins.
             OneBuf.ProtoWriter.WriteUInt32(a.layer, b);
-            // A null battle writes nothing at all, not even an empty marker, so the reader sees
-            // the next bytes as the battle payload; both sides must agree on whether this field is
-            // present.
+            // A null battle writes a length of 0, which the reader takes as an empty payload.
             if ((a.battle == (object)null))
             {
+                OneBuf.ProtoWriter.WriteUInt16(((ushort)(0)), b);
             }
             else
             {
@@ -713,11 +712,11 @@ namespace SanGuo.Protocol
             OneBuf.ProtoWriter.WriteUInt32(a.extortcnt, b);
             OneBuf.ProtoWriter.WriteUInt32(a.lastsweeptimes, b);
             localbuildlist = a.buildlist;
-            // A null buildlist writes no count, while the reader always consumes a UInt16 count
-            // here, so a null list shifts every later field; only a non-null list keeps the stream
-            // aligned.
+            // A null buildlist writes a count of 0, since the reader always consumes a UInt16 count
+            // here.
             if ((localbuildlist == (object)null))
             {
+                OneBuf.ProtoWriter.WriteUInt16(((ushort)(0)), b);
             }
             else
             {
@@ -733,10 +732,10 @@ namespace SanGuo.Protocol
                 }
             }
             localapplist = a.applist;
-            // Same rule as buildlist: a null applist writes no count, which the reader does not
-            // allow for.
+            // Same rule as buildlist: a null applist writes a count of 0.
             if ((localapplist == (object)null))
             {
+                OneBuf.ProtoWriter.WriteUInt16(((ushort)(0)), b);
             }
             else
             {
@@ -959,10 +958,11 @@ namespace SanGuo.Protocol
             }
             OneBuf.ProtoWriter.WriteUInt32(a.rank, b);
             awardsArray = a.awards;
-            // A null awards list writes nothing, yet the reader always reads a UInt16 count after
-            // rank, so the reader and writer fall out of step when awards is null.
+            // A null awards list writes a count of 0, since the reader always reads a UInt16 count
+            // after rank.
             if ((awardsArray == (object)null))
             {
+                OneBuf.ProtoWriter.WriteUInt16(((ushort)(0)), b);
             }
             else
             {
@@ -1119,10 +1119,11 @@ namespace SanGuo.Protocol
                 ThrowUnexpectedSubtype(typeof(AutoWashValInfo), a.GetType());
             }
             vecArray = a.vecProperty;
-            // A null vecProperty skips the count, and bySaveFlag then takes the place the reader
-            // expects for the count's first byte.
+            // A null vecProperty writes a count of 0, so bySaveFlag stays where the reader expects
+            // it.
             if ((vecArray == (object)null))
             {
+                OneBuf.ProtoWriter.WriteUInt16(((ushort)(0)), b);
             }
             else
             {

@@ -134,6 +134,8 @@ namespace SanGuo.Protocol.Tests
         [InlineData(typeof(Equipment))]
         [InlineData(typeof(GSTAckCommitCampRes))]
         [InlineData(typeof(NGReqUpdateRoleSkill))]
+        [InlineData(typeof(NGReqTrialsSetCamp))]
+        [InlineData(typeof(NGReqUpdateEquipRoleSkill))]
         public void DecodeIntoNullListsStoresTheNewLists(Type type)
         {
             object message = Filled(type);
@@ -143,6 +145,31 @@ namespace SanGuo.Protocol.Tests
                 field.SetValue(target, null);
             }
             Assert.Equivalent(message, Decode(Encode(message), target, type), strict: true);
+        }
+
+        private static IEnumerable<System.Reflection.FieldInfo> CountedFields(Type type)
+        {
+            return type.GetFields().Where(f => f.FieldType.IsGenericType || f.FieldType == typeof(string) || f.FieldType == typeof(byte[]));
+        }
+
+        public static IEnumerable<object[]> TypesWithCountedFields()
+        {
+            return MessageTypes().Where(row => CountedFields((Type)row[0]).Any());
+        }
+
+        // A null list, string or byte array is written as a count of 0 and read back empty.
+        [Theory]
+        [MemberData(nameof(TypesWithCountedFields))]
+        public void NullCountedFieldsEncodeAsEmpty(Type type)
+        {
+            object message = Filled(type);
+            object expected = Filled(type);
+            foreach (var field in CountedFields(type))
+            {
+                field.SetValue(message, null);
+                field.SetValue(expected, field.FieldType == typeof(string) ? "" : Activator.CreateInstance(field.FieldType, 0));
+            }
+            Assert.Equivalent(expected, Decode(Encode(message), null, type), strict: true);
         }
 
         [Fact]
