@@ -116,71 +116,71 @@ namespace SanGuo.Protocol
             NGReqTravelGetGround parsedType1 = value;
             if (parsedType1 == null)
             {
-                NGReqTravelGetGround _hero1Type4 = new NGReqTravelGetGround();
-                ProtoReader.NoteObject(_hero1Type4, reader);
-                parsedType1 = _hero1Type4;
+                NGReqTravelGetGround created = new NGReqTravelGetGround();
+                ProtoReader.NoteObject(created, reader);
+                parsedType1 = created;
             }
             if (parsedType1 == null)
             {
-                NGReqTravelGetGround _hero1Type4 = new NGReqTravelGetGround();
-                ProtoReader.NoteObject(_hero1Type4, reader);
-                parsedType1 = _hero1Type4;
+                NGReqTravelGetGround created = new NGReqTravelGetGround();
+                ProtoReader.NoteObject(created, reader);
+                parsedType1 = created;
             }
             uint _hero1 = reader.ReadUInt32();
             parsedType1.hero1 = _hero1;
             if (parsedType1 == null)
             {
-                NGReqTravelGetGround _hero1Type4 = new NGReqTravelGetGround();
-                ProtoReader.NoteObject(_hero1Type4, reader);
-                parsedType1 = _hero1Type4;
+                NGReqTravelGetGround created = new NGReqTravelGetGround();
+                ProtoReader.NoteObject(created, reader);
+                parsedType1 = created;
             }
             uint _hero2 = reader.ReadUInt32();
             parsedType1.hero2 = _hero2;
             if (parsedType1 == null)
             {
-                NGReqTravelGetGround _hero1Type4 = new NGReqTravelGetGround();
-                ProtoReader.NoteObject(_hero1Type4, reader);
-                parsedType1 = _hero1Type4;
+                NGReqTravelGetGround created = new NGReqTravelGetGround();
+                ProtoReader.NoteObject(created, reader);
+                parsedType1 = created;
             }
             uint _hero3 = reader.ReadUInt32();
             parsedType1.hero3 = _hero3;
             if (parsedType1 == null)
             {
-                NGReqTravelGetGround _hero1Type4 = new NGReqTravelGetGround();
-                ProtoReader.NoteObject(_hero1Type4, reader);
-                parsedType1 = _hero1Type4;
+                NGReqTravelGetGround created = new NGReqTravelGetGround();
+                ProtoReader.NoteObject(created, reader);
+                parsedType1 = created;
             }
             uint _hero4 = reader.ReadUInt32();
             parsedType1.hero4 = _hero4;
             if (parsedType1 == null)
             {
-                NGReqTravelGetGround _hero1Type4 = new NGReqTravelGetGround();
-                ProtoReader.NoteObject(_hero1Type4, reader);
-                parsedType1 = _hero1Type4;
+                NGReqTravelGetGround created = new NGReqTravelGetGround();
+                ProtoReader.NoteObject(created, reader);
+                parsedType1 = created;
             }
             uint _hero5 = reader.ReadUInt32();
             parsedType1.hero5 = _hero5;
             if (parsedType1 == null)
             {
-                NGReqTravelGetGround _hero1Type4 = new NGReqTravelGetGround();
-                ProtoReader.NoteObject(_hero1Type4, reader);
-                parsedType1 = _hero1Type4;
+                NGReqTravelGetGround created = new NGReqTravelGetGround();
+                ProtoReader.NoteObject(created, reader);
+                parsedType1 = created;
             }
             uint _hero6 = reader.ReadUInt32();
             parsedType1.hero6 = _hero6;
             if (parsedType1 == null)
             {
-                NGReqTravelGetGround _hero1Type4 = new NGReqTravelGetGround();
-                ProtoReader.NoteObject(_hero1Type4, reader);
-                parsedType1 = _hero1Type4;
+                NGReqTravelGetGround created = new NGReqTravelGetGround();
+                ProtoReader.NoteObject(created, reader);
+                parsedType1 = created;
             }
             uint _monster = reader.ReadUInt32();
             parsedType1.monster = _monster;
             if (parsedType1 == null)
             {
-                NGReqTravelGetGround _hero1Type4 = new NGReqTravelGetGround();
-                ProtoReader.NoteObject(_hero1Type4, reader);
-                parsedType1 = _hero1Type4;
+                NGReqTravelGetGround created = new NGReqTravelGetGround();
+                ProtoReader.NoteObject(created, reader);
+                parsedType1 = created;
             }
             return parsedType1;
         }
@@ -203,23 +203,23 @@ namespace SanGuo.Protocol
             NGReqTravelGetStageAward parsedType1 = value;
             if (parsedType1 == null)
             {
-                NGReqTravelGetStageAward _towerType4 = new NGReqTravelGetStageAward();
-                ProtoReader.NoteObject(_towerType4, reader);
-                parsedType1 = _towerType4;
+                NGReqTravelGetStageAward created = new NGReqTravelGetStageAward();
+                ProtoReader.NoteObject(created, reader);
+                parsedType1 = created;
             }
             if (parsedType1 == null)
             {
-                NGReqTravelGetStageAward _towerType4 = new NGReqTravelGetStageAward();
-                ProtoReader.NoteObject(_towerType4, reader);
-                parsedType1 = _towerType4;
+                NGReqTravelGetStageAward created = new NGReqTravelGetStageAward();
+                ProtoReader.NoteObject(created, reader);
+                parsedType1 = created;
             }
             uint _tower = reader.ReadUInt32();
             parsedType1.tower = _tower;
             if (parsedType1 == null)
             {
-                NGReqTravelGetStageAward _towerType4 = new NGReqTravelGetStageAward();
-                ProtoReader.NoteObject(_towerType4, reader);
-                parsedType1 = _towerType4;
+                NGReqTravelGetStageAward created = new NGReqTravelGetStageAward();
+                ProtoReader.NoteObject(created, reader);
+                parsedType1 = created;
             }
             return parsedType1;
         }
@@ -248,39 +248,39 @@ namespace SanGuo.Protocol
             NGReqTravelReport parsedType1 = value;
             if (parsedType1 == null)
             {
-                NGReqTravelReport _towerType4 = new NGReqTravelReport();
-                ProtoReader.NoteObject(_towerType4, reader);
-                parsedType1 = _towerType4;
+                NGReqTravelReport created = new NGReqTravelReport();
+                ProtoReader.NoteObject(created, reader);
+                parsedType1 = created;
             }
             if (parsedType1 == null)
             {
-                NGReqTravelReport _towerType4 = new NGReqTravelReport();
-                ProtoReader.NoteObject(_towerType4, reader);
-                parsedType1 = _towerType4;
+                NGReqTravelReport created = new NGReqTravelReport();
+                ProtoReader.NoteObject(created, reader);
+                parsedType1 = created;
             }
             uint _tower = reader.ReadUInt32();
             parsedType1.tower = _tower;
             if (parsedType1 == null)
             {
-                NGReqTravelReport _towerType4 = new NGReqTravelReport();
-                ProtoReader.NoteObject(_towerType4, reader);
-                parsedType1 = _towerType4;
+                NGReqTravelReport created = new NGReqTravelReport();
+                ProtoReader.NoteObject(created, reader);
+                parsedType1 = created;
             }
             uint _monster = reader.ReadUInt32();
             parsedType1.monster = _monster;
             if (parsedType1 == null)
             {
-                NGReqTravelReport _towerType4 = new NGReqTravelReport();
-                ProtoReader.NoteObject(_towerType4, reader);
-                parsedType1 = _towerType4;
+                NGReqTravelReport created = new NGReqTravelReport();
+                ProtoReader.NoteObject(created, reader);
+                parsedType1 = created;
             }
             uint _mode = reader.ReadUInt32();
             parsedType1.mode = _mode;
             if (parsedType1 == null)
             {
-                NGReqTravelReport _towerType4 = new NGReqTravelReport();
-                ProtoReader.NoteObject(_towerType4, reader);
-                parsedType1 = _towerType4;
+                NGReqTravelReport created = new NGReqTravelReport();
+                ProtoReader.NoteObject(created, reader);
+                parsedType1 = created;
             }
             return parsedType1;
         }
@@ -303,23 +303,23 @@ namespace SanGuo.Protocol
             NGReqTravelReportSummary parsedType1 = value;
             if (parsedType1 == null)
             {
-                NGReqTravelReportSummary _uidType4 = new NGReqTravelReportSummary();
-                ProtoReader.NoteObject(_uidType4, reader);
-                parsedType1 = _uidType4;
+                NGReqTravelReportSummary created = new NGReqTravelReportSummary();
+                ProtoReader.NoteObject(created, reader);
+                parsedType1 = created;
             }
             if (parsedType1 == null)
             {
-                NGReqTravelReportSummary _uidType4 = new NGReqTravelReportSummary();
-                ProtoReader.NoteObject(_uidType4, reader);
-                parsedType1 = _uidType4;
+                NGReqTravelReportSummary created = new NGReqTravelReportSummary();
+                ProtoReader.NoteObject(created, reader);
+                parsedType1 = created;
             }
             uint _uid = reader.ReadUInt32();
             parsedType1.uid = _uid;
             if (parsedType1 == null)
             {
-                NGReqTravelReportSummary _uidType4 = new NGReqTravelReportSummary();
-                ProtoReader.NoteObject(_uidType4, reader);
-                parsedType1 = _uidType4;
+                NGReqTravelReportSummary created = new NGReqTravelReportSummary();
+                ProtoReader.NoteObject(created, reader);
+                parsedType1 = created;
             }
             return parsedType1;
         }
@@ -342,23 +342,23 @@ namespace SanGuo.Protocol
             NGReqTrials parsedType1 = value;
             if (parsedType1 == null)
             {
-                NGReqTrials _nTypeType4 = new NGReqTrials();
-                ProtoReader.NoteObject(_nTypeType4, reader);
-                parsedType1 = _nTypeType4;
+                NGReqTrials created = new NGReqTrials();
+                ProtoReader.NoteObject(created, reader);
+                parsedType1 = created;
             }
             if (parsedType1 == null)
             {
-                NGReqTrials _nTypeType4 = new NGReqTrials();
-                ProtoReader.NoteObject(_nTypeType4, reader);
-                parsedType1 = _nTypeType4;
+                NGReqTrials created = new NGReqTrials();
+                ProtoReader.NoteObject(created, reader);
+                parsedType1 = created;
             }
             byte _nType = reader.ReadByte();
             parsedType1.nType = _nType;
             if (parsedType1 == null)
             {
-                NGReqTrials _nTypeType4 = new NGReqTrials();
-                ProtoReader.NoteObject(_nTypeType4, reader);
-                parsedType1 = _nTypeType4;
+                NGReqTrials created = new NGReqTrials();
+                ProtoReader.NoteObject(created, reader);
+                parsedType1 = created;
             }
             return parsedType1;
         }
@@ -381,23 +381,23 @@ namespace SanGuo.Protocol
             NGReqTrialsBattleGround parsedType1 = value;
             if (parsedType1 == null)
             {
-                NGReqTrialsBattleGround _unEnemyUserIDType4 = new NGReqTrialsBattleGround();
-                ProtoReader.NoteObject(_unEnemyUserIDType4, reader);
-                parsedType1 = _unEnemyUserIDType4;
+                NGReqTrialsBattleGround created = new NGReqTrialsBattleGround();
+                ProtoReader.NoteObject(created, reader);
+                parsedType1 = created;
             }
             if (parsedType1 == null)
             {
-                NGReqTrialsBattleGround _unEnemyUserIDType4 = new NGReqTrialsBattleGround();
-                ProtoReader.NoteObject(_unEnemyUserIDType4, reader);
-                parsedType1 = _unEnemyUserIDType4;
+                NGReqTrialsBattleGround created = new NGReqTrialsBattleGround();
+                ProtoReader.NoteObject(created, reader);
+                parsedType1 = created;
             }
             ulong _unEnemyUserID = reader.ReadUInt64();
             parsedType1.unEnemyUserID = _unEnemyUserID;
             if (parsedType1 == null)
             {
-                NGReqTrialsBattleGround _unEnemyUserIDType4 = new NGReqTrialsBattleGround();
-                ProtoReader.NoteObject(_unEnemyUserIDType4, reader);
-                parsedType1 = _unEnemyUserIDType4;
+                NGReqTrialsBattleGround created = new NGReqTrialsBattleGround();
+                ProtoReader.NoteObject(created, reader);
+                parsedType1 = created;
             }
             return parsedType1;
         }
@@ -498,23 +498,23 @@ namespace SanGuo.Protocol
             NGReqTrialsFight parsedType1 = value;
             if (parsedType1 == null)
             {
-                NGReqTrialsFight _unEnemyUserIDType4 = new NGReqTrialsFight();
-                ProtoReader.NoteObject(_unEnemyUserIDType4, reader);
-                parsedType1 = _unEnemyUserIDType4;
+                NGReqTrialsFight created = new NGReqTrialsFight();
+                ProtoReader.NoteObject(created, reader);
+                parsedType1 = created;
             }
             if (parsedType1 == null)
             {
-                NGReqTrialsFight _unEnemyUserIDType4 = new NGReqTrialsFight();
-                ProtoReader.NoteObject(_unEnemyUserIDType4, reader);
-                parsedType1 = _unEnemyUserIDType4;
+                NGReqTrialsFight created = new NGReqTrialsFight();
+                ProtoReader.NoteObject(created, reader);
+                parsedType1 = created;
             }
             ulong _unEnemyUserID = reader.ReadUInt64();
             parsedType1.unEnemyUserID = _unEnemyUserID;
             if (parsedType1 == null)
             {
-                NGReqTrialsFight _unEnemyUserIDType4 = new NGReqTrialsFight();
-                ProtoReader.NoteObject(_unEnemyUserIDType4, reader);
-                parsedType1 = _unEnemyUserIDType4;
+                NGReqTrialsFight created = new NGReqTrialsFight();
+                ProtoReader.NoteObject(created, reader);
+                parsedType1 = created;
             }
             return parsedType1;
         }
@@ -537,23 +537,23 @@ namespace SanGuo.Protocol
             NGReqTrialsItemDetail parsedType1 = value;
             if (parsedType1 == null)
             {
-                NGReqTrialsItemDetail _unEnemyUserIDType4 = new NGReqTrialsItemDetail();
-                ProtoReader.NoteObject(_unEnemyUserIDType4, reader);
-                parsedType1 = _unEnemyUserIDType4;
+                NGReqTrialsItemDetail created = new NGReqTrialsItemDetail();
+                ProtoReader.NoteObject(created, reader);
+                parsedType1 = created;
             }
             if (parsedType1 == null)
             {
-                NGReqTrialsItemDetail _unEnemyUserIDType4 = new NGReqTrialsItemDetail();
-                ProtoReader.NoteObject(_unEnemyUserIDType4, reader);
-                parsedType1 = _unEnemyUserIDType4;
+                NGReqTrialsItemDetail created = new NGReqTrialsItemDetail();
+                ProtoReader.NoteObject(created, reader);
+                parsedType1 = created;
             }
             ulong _unEnemyUserID = reader.ReadUInt64();
             parsedType1.unEnemyUserID = _unEnemyUserID;
             if (parsedType1 == null)
             {
-                NGReqTrialsItemDetail _unEnemyUserIDType4 = new NGReqTrialsItemDetail();
-                ProtoReader.NoteObject(_unEnemyUserIDType4, reader);
-                parsedType1 = _unEnemyUserIDType4;
+                NGReqTrialsItemDetail created = new NGReqTrialsItemDetail();
+                ProtoReader.NoteObject(created, reader);
+                parsedType1 = created;
             }
             return parsedType1;
         }
@@ -576,23 +576,23 @@ namespace SanGuo.Protocol
             NGReqTrialsReliveHero parsedType1 = value;
             if (parsedType1 == null)
             {
-                NGReqTrialsReliveHero _heroIDType4 = new NGReqTrialsReliveHero();
-                ProtoReader.NoteObject(_heroIDType4, reader);
-                parsedType1 = _heroIDType4;
+                NGReqTrialsReliveHero created = new NGReqTrialsReliveHero();
+                ProtoReader.NoteObject(created, reader);
+                parsedType1 = created;
             }
             if (parsedType1 == null)
             {
-                NGReqTrialsReliveHero _heroIDType4 = new NGReqTrialsReliveHero();
-                ProtoReader.NoteObject(_heroIDType4, reader);
-                parsedType1 = _heroIDType4;
+                NGReqTrialsReliveHero created = new NGReqTrialsReliveHero();
+                ProtoReader.NoteObject(created, reader);
+                parsedType1 = created;
             }
             uint _heroID = reader.ReadUInt32();
             parsedType1.heroID = _heroID;
             if (parsedType1 == null)
             {
-                NGReqTrialsReliveHero _heroIDType4 = new NGReqTrialsReliveHero();
-                ProtoReader.NoteObject(_heroIDType4, reader);
-                parsedType1 = _heroIDType4;
+                NGReqTrialsReliveHero created = new NGReqTrialsReliveHero();
+                ProtoReader.NoteObject(created, reader);
+                parsedType1 = created;
             }
             return parsedType1;
         }
@@ -617,15 +617,15 @@ namespace SanGuo.Protocol
             NGReqTrialsRest parsedType1 = value;
             if (parsedType1 == null)
             {
-                NGReqTrialsRest _parsedType3 = new NGReqTrialsRest();
-                ProtoReader.NoteObject(_parsedType3, reader);
-                parsedType1 = _parsedType3;
+                NGReqTrialsRest created = new NGReqTrialsRest();
+                ProtoReader.NoteObject(created, reader);
+                parsedType1 = created;
             }
             if (parsedType1 == null)
             {
-                NGReqTrialsRest _parsedType3 = new NGReqTrialsRest();
-                ProtoReader.NoteObject(_parsedType3, reader);
-                parsedType1 = _parsedType3;
+                NGReqTrialsRest created = new NGReqTrialsRest();
+                ProtoReader.NoteObject(created, reader);
+                parsedType1 = created;
             }
             return parsedType1;
         }
@@ -649,15 +649,14 @@ namespace SanGuo.Protocol
             }
             else
             {
-                List<uint> _item = parsedType2;
-                int _arrhero11 = _item.Count;
+                int count = parsedType2.Count;
                 // The count is cast to ushort, so it wraps above 65535. For example, 70000 entries
                 // write a count of 4464 but still write all 70000 values, and a reader would then
                 // lose its place in the stream.
-                ProtoWriter.WriteUInt16((ushort) _arrhero11, writer);
-                foreach (uint _arrhero12 in _item)
+                ProtoWriter.WriteUInt16((ushort) count, writer);
+                foreach (uint item in parsedType2)
                 {
-                    ProtoWriter.WriteUInt32(_arrhero12, writer);
+                    ProtoWriter.WriteUInt32(item, writer);
                 }
                 return;
             }
@@ -681,20 +680,19 @@ namespace SanGuo.Protocol
             // The loop below adds to the existing userCamp list, so entries already in a reused
             // instance stay ahead of the decoded ones. When userCamp is null, the decoded values
             // go into a fresh list that is stored on the object.
-            List<uint> _arrhero12 = parsedType1.userCamp;
-            if (_arrhero12 == null)
+            List<uint> _userCamp = parsedType1.userCamp;
+            if (_userCamp == null)
             {
-                _arrhero12 = new List<uint>();
-                parsedType1.userCamp = _arrhero12;
+                _userCamp = new List<uint>();
+                parsedType1.userCamp = _userCamp;
             }
             // The UInt16 count is decremented to zero. A count of 0 reads no elements, and the
             // largest count is 65535.
-            ushort _arrhero11 = reader.ReadUInt16();
-            while (_arrhero11 > ((ushort) 0))
+            ushort count = reader.ReadUInt16();
+            while (count > 0)
             {
-                uint _userCampType2 = reader.ReadUInt32();
-                _arrhero12.Add(_userCampType2);
-                _arrhero11 = (ushort) (_arrhero11 - ((ushort) 1));
+                _userCamp.Add(reader.ReadUInt32());
+                count = (ushort) (count - 1);
             }
             if (parsedType1 == null)
             {
@@ -802,14 +800,13 @@ namespace SanGuo.Protocol
             }
             else
             {
-                List<byte> _item = parsedType2;
-                int _arrhero11 = _item.Count;
+                int count = parsedType2.Count;
                 // The count wraps above 65535 because of the ushort cast. A null eqSkills writes
                 // a count of 0 and no items.
-                ProtoWriter.WriteUInt16((ushort) _arrhero11, writer);
-                foreach (byte _arrhero12 in _item)
+                ProtoWriter.WriteUInt16((ushort) count, writer);
+                foreach (byte item in parsedType2)
                 {
-                    ProtoWriter.WriteByte(_arrhero12, writer);
+                    ProtoWriter.WriteByte(item, writer);
                 }
                 return;
             }
@@ -840,19 +837,18 @@ namespace SanGuo.Protocol
             }
             // Decoded bytes are appended to the existing eqSkills list. A new list is created and
             // stored on the object when it is null.
-            List<byte> _arrhero12 = parsedType1.eqSkills;
-            if (_arrhero12 == null)
+            List<byte> _eqSkills = parsedType1.eqSkills;
+            if (_eqSkills == null)
             {
-                _arrhero12 = new List<byte>();
-                parsedType1.eqSkills = _arrhero12;
+                _eqSkills = new List<byte>();
+                parsedType1.eqSkills = _eqSkills;
             }
             // The count runs down to zero, and a count of 0 reads no skill bytes.
-            ushort _arrhero11 = reader.ReadUInt16();
-            while (_arrhero11 > ((ushort) 0))
+            ushort count = reader.ReadUInt16();
+            while (count > 0)
             {
-                byte _eqSkillsType2 = reader.ReadByte();
-                _arrhero12.Add(_eqSkillsType2);
-                _arrhero11 = (ushort) (_arrhero11 - ((ushort) 1));
+                _eqSkills.Add(reader.ReadByte());
+                count = (ushort) (count - 1);
             }
             if (parsedType1 == null)
             {
@@ -877,43 +873,40 @@ namespace SanGuo.Protocol
             ProtoWriter.WriteByte(parsedType1.giftType, writer);
             ProtoWriter.WriteUInt32(parsedType1.skillPoint, writer);
             List<NGTRoleSkill> parsedType2 = parsedType1.skills;
-            List<NGTRoleSkill> parsedType3;
-            int _item;
+            int count;
             // A null skills list writes a count of 0, since the reader always expects a count
             // here.
             if (parsedType2 != null)
             {
-                parsedType3 = parsedType2;
-                _item = parsedType3.Count;
-                ProtoWriter.WriteUInt16((ushort) _item, writer);
-                foreach (NGTRoleSkill _arrhero11 in parsedType3)
+                count = parsedType2.Count;
+                ProtoWriter.WriteUInt16((ushort) count, writer);
+                foreach (NGTRoleSkill skill in parsedType2)
                 {
                     // Each skill is encoded by WriteNGTRoleSkill. Its layout must match
                     // ReadNGTRoleSkill for the eqSkills count that follows to be read at the right
                     // place.
-                    WriteNGTRoleSkill(_arrhero11, writer);
+                    WriteNGTRoleSkill(skill, writer);
                 }
             }
             else
             {
                 ProtoWriter.WriteUInt16(0, writer);
             }
-            List<byte> parsedType4 = parsedType1.eqSkills;
-            if (parsedType4 == null)
+            List<byte> parsedType3 = parsedType1.eqSkills;
+            if (parsedType3 == null)
             {
                 ProtoWriter.WriteUInt16(0, writer);
                 return;
             }
             else
             {
-                List<byte> _item1 = parsedType4;
-                // _item is reused for the second count. Both counts are cast to ushort and wrap
+                // count is reused for the second list. Both counts are cast to ushort and wrap
                 // above 65535.
-                _item = _item1.Count;
-                ProtoWriter.WriteUInt16((ushort) _item, writer);
-                foreach (byte _arrhero11 in _item1)
+                count = parsedType3.Count;
+                ProtoWriter.WriteUInt16((ushort) count, writer);
+                foreach (byte item in parsedType3)
                 {
-                    ProtoWriter.WriteByte(_arrhero11, writer);
+                    ProtoWriter.WriteByte(item, writer);
                 }
                 return;
             }
@@ -954,20 +947,19 @@ namespace SanGuo.Protocol
                 ProtoReader.NoteObject(created, reader);
                 parsedType1 = created;
             }
-            List<NGTRoleSkill> _arrhero12 = parsedType1.skills;
-            if (_arrhero12 == null)
+            List<NGTRoleSkill> _skills = parsedType1.skills;
+            if (_skills == null)
             {
-                _arrhero12 = new List<NGTRoleSkill>();
-                parsedType1.skills = _arrhero12;
+                _skills = new List<NGTRoleSkill>();
+                parsedType1.skills = _skills;
             }
-            ushort _arrhero11 = reader.ReadUInt16();
-            while (_arrhero11 > ((ushort) 0))
+            ushort count = reader.ReadUInt16();
+            while (count > 0)
             {
                 // A null is passed so that ReadNGTRoleSkill creates a fresh element for each
                 // entry.
-                NGTRoleSkill _skillsType2 = ReadNGTRoleSkill(null, reader);
-                _arrhero12.Add(_skillsType2);
-                _arrhero11 = (ushort) (_arrhero11 - ((ushort) 1));
+                _skills.Add(ReadNGTRoleSkill(null, reader));
+                count = (ushort) (count - 1);
             }
             if (parsedType1 == null)
             {
@@ -977,19 +969,18 @@ namespace SanGuo.Protocol
             }
             // Like skills, eqSkills is appended to when present. When it is null, the new list is
             // stored on the object.
-            List<byte> _skillsType2List0 = parsedType1.eqSkills;
-            if (_skillsType2List0 == null)
+            List<byte> _eqSkills = parsedType1.eqSkills;
+            if (_eqSkills == null)
             {
-                _skillsType2List0 = new List<byte>();
-                parsedType1.eqSkills = _skillsType2List0;
+                _eqSkills = new List<byte>();
+                parsedType1.eqSkills = _eqSkills;
             }
             // The shared counter is reloaded with the second list's count.
-            _arrhero11 = reader.ReadUInt16();
-            while (_arrhero11 > ((ushort) 0))
+            count = reader.ReadUInt16();
+            while (count > 0)
             {
-                byte _eqSkillsType2 = reader.ReadByte();
-                _skillsType2List0.Add(_eqSkillsType2);
-                _arrhero11 = (ushort) (_arrhero11 - ((ushort) 1));
+                _eqSkills.Add(reader.ReadByte());
+                count = (ushort) (count - 1);
             }
             if (parsedType1 == null)
             {
