@@ -751,9 +751,9 @@ namespace SanGuo.Protocol
         private static AckFamilyInfo ReadAckFamilyInfo(AckFamilyInfo a, OneBuf.ProtoReader b)
         {
             System.Collections.Generic.List<IdCount> localapplist;
-            ushort hammingweightnum3;
+            ushort count3;
             System.Collections.Generic.List<TFamilyBuild> localbuildlist;
-            ushort hammingweightnum2;
+            ushort count2;
             uint num;
             if (a == default(AckFamilyInfo))
             {
@@ -804,12 +804,12 @@ namespace SanGuo.Protocol
             }
             // The loop runs exactly as many times as this 16-bit count says; a count of 0 reads no
             // elements and leaves the list as it was.
-            hammingweightnum2 = b.ReadUInt16();
-            while ((hammingweightnum2 > 0))
+            count2 = b.ReadUInt16();
+            while ((count2 > 0))
             {
                 {
                     localbuildlist.Add(ReadTFamilyBuild(default(TFamilyBuild), b));
-                    --hammingweightnum2;
+                    --count2;
                 }
             }
             if (a == default(AckFamilyInfo))
@@ -825,12 +825,12 @@ namespace SanGuo.Protocol
                 localapplist = new System.Collections.Generic.List<IdCount>();
                 a.applist = localapplist;
             }
-            hammingweightnum3 = b.ReadUInt16();
-            while ((hammingweightnum3 > 0))
+            count3 = b.ReadUInt16();
+            while ((count3 > 0))
             {
                 {
                     localapplist.Add(ReadIdCount(default(IdCount), b));
-                    --hammingweightnum3;
+                    --count3;
                 }
             }
             if (a == default(AckFamilyInfo))
@@ -980,7 +980,7 @@ namespace SanGuo.Protocol
         private static ActiveChargeRankAward ReadActiveChargeRankAward(ActiveChargeRankAward a, OneBuf.ProtoReader b)
         {
             System.Collections.Generic.List<IdCount> localawards;
-            ushort hammingweightnum3;
+            ushort count3;
             uint num;
             if (a == default(ActiveChargeRankAward))
             {
@@ -1007,12 +1007,12 @@ namespace SanGuo.Protocol
                 localawards = new System.Collections.Generic.List<IdCount>();
                 a.awards = localawards;
             }
-            hammingweightnum3 = b.ReadUInt16();
-            while ((hammingweightnum3 > 0))
+            count3 = b.ReadUInt16();
+            while ((count3 > 0))
             {
                 {
                     localawards.Add(ReadIdCount(default(IdCount), b));
-                    --hammingweightnum3;
+                    --count3;
                 }
             }
             if (a == default(ActiveChargeRankAward))
@@ -1143,7 +1143,7 @@ namespace SanGuo.Protocol
         {
             System.Collections.Generic.List<StEquipIdCount> localvecProperty;
             byte num0;
-            ushort hammingweightnum3;
+            ushort count3;
             if (a == default(AutoWashValInfo))
             {
                 a = new AutoWashValInfo();
@@ -1162,12 +1162,12 @@ namespace SanGuo.Protocol
                 localvecProperty = new System.Collections.Generic.List<StEquipIdCount>();
                 a.vecProperty = localvecProperty;
             }
-            hammingweightnum3 = b.ReadUInt16();
-            while ((hammingweightnum3 > 0))
+            count3 = b.ReadUInt16();
+            while ((count3 > 0))
             {
                 {
                     localvecProperty.Add(ReadStEquipIdCount(default(StEquipIdCount), b));
-                    --hammingweightnum3;
+                    --count3;
                 }
             }
             if (a == default(AutoWashValInfo))
