@@ -10,7 +10,7 @@ public sealed partial class ProtocolSerializer : TypeModel
     {
         // Only the exact declared type is accepted; a subclass would carry fields this fixed
         // layout has no place for, so it throws instead of writing a partial record.
-        if((object)obj.GetType() != typeof(global::SanGuo.Protocol.CampTurnEvent)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SanGuo.Protocol.CampTurnEvent), obj.GetType());
+        if(obj.GetType() != typeof(global::SanGuo.Protocol.CampTurnEvent)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SanGuo.Protocol.CampTurnEvent), obj.GetType());
         // Fields carry no tags: the byte stream is just these values in this order, and the
         // matching reader must consume them in the same sequence and with the same widths.
         ProtoWriter.WriteUInt32(obj.roleId, dest);
@@ -45,7 +45,7 @@ public sealed partial class ProtocolSerializer : TypeModel
             global::System.String tmp = source.ReadString();
             // A null result leaves any existing name on a reused object untouched instead of
             // clearing it.
-            if(tmp != null) { obj.roleName = ((global::System.String)tmp); }
+            if(tmp != null) { obj.roleName = tmp; }
         }
         if(obj == null) { var tmp = new CampTurnEvent(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
         {
@@ -60,7 +60,7 @@ public sealed partial class ProtocolSerializer : TypeModel
     /// </summary>
     private static void WriteCampTurnItem(CampTurnItem obj, ProtoWriter dest)
     {
-        if((object)obj.GetType() != typeof(global::SanGuo.Protocol.CampTurnItem)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SanGuo.Protocol.CampTurnItem), obj.GetType());
+        if(obj.GetType() != typeof(global::SanGuo.Protocol.CampTurnItem)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SanGuo.Protocol.CampTurnItem), obj.GetType());
         ProtoWriter.WriteUInt32(obj.position, dest);
         ProtoWriter.WriteUInt32(obj.itemId, dest);
         ProtoWriter.WriteUInt32(obj.itemCount, dest);
@@ -92,7 +92,7 @@ public sealed partial class ProtocolSerializer : TypeModel
     /// </summary>
     private static void WriteCimeliaPro(CimeliaPro obj, ProtoWriter dest)
     {
-        if((object)obj.GetType() != typeof(global::SanGuo.Protocol.CimeliaPro)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SanGuo.Protocol.CimeliaPro), obj.GetType());
+        if(obj.GetType() != typeof(global::SanGuo.Protocol.CimeliaPro)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SanGuo.Protocol.CimeliaPro), obj.GetType());
         ProtoWriter.WriteUInt32(obj.proid, dest);
         {
             
@@ -124,7 +124,7 @@ public sealed partial class ProtocolSerializer : TypeModel
     /// </summary>
     private static void WriteCityInfoTeamData(CityInfoTeamData obj, ProtoWriter dest)
     {
-        if((object)obj.GetType() != typeof(global::SanGuo.Protocol.CityInfoTeamData)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SanGuo.Protocol.CityInfoTeamData), obj.GetType());
+        if(obj.GetType() != typeof(global::SanGuo.Protocol.CityInfoTeamData)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SanGuo.Protocol.CityInfoTeamData), obj.GetType());
         ProtoWriter.WriteUInt32(obj.uid, dest);
         {
             
@@ -159,7 +159,7 @@ public sealed partial class ProtocolSerializer : TypeModel
         if(obj == null) { var tmp = new CityInfoTeamData(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
         {
             global::System.String tmp = source.ReadString();
-            if(tmp != null) { obj.name = ((global::System.String)tmp); }
+            if(tmp != null) { obj.name = tmp; }
         }
         if(obj == null) { var tmp = new CityInfoTeamData(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
         {
@@ -219,7 +219,7 @@ public sealed partial class ProtocolSerializer : TypeModel
     /// </summary>
     private static void WriteCityStatus(CityStatus obj, ProtoWriter dest)
     {
-        if((object)obj.GetType() != typeof(global::SanGuo.Protocol.CityStatus)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SanGuo.Protocol.CityStatus), obj.GetType());
+        if(obj.GetType() != typeof(global::SanGuo.Protocol.CityStatus)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SanGuo.Protocol.CityStatus), obj.GetType());
         ProtoWriter.WriteUInt32(obj.id, dest);
         ProtoWriter.WriteByte(obj.status, dest);
         ProtoWriter.WriteByte(obj.camp, dest);
@@ -250,7 +250,7 @@ public sealed partial class ProtocolSerializer : TypeModel
     /// </summary>
     private static void WriteClientReadCacheData(ClientReadCacheData obj, ProtoWriter dest)
     {
-        if((object)obj.GetType() != typeof(global::SanGuo.Protocol.ClientReadCacheData)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SanGuo.Protocol.ClientReadCacheData), obj.GetType());
+        if(obj.GetType() != typeof(global::SanGuo.Protocol.ClientReadCacheData)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SanGuo.Protocol.ClientReadCacheData), obj.GetType());
         {
             
             global::System.Collections.Generic.List<global::SanGuo.Protocol.ClientReadCacheDataItem> tmp = obj.items;
@@ -297,7 +297,7 @@ public sealed partial class ProtocolSerializer : TypeModel
     /// </summary>
     private static void WriteClientReadCacheDataItem(ClientReadCacheDataItem obj, ProtoWriter dest)
     {
-        if((object)obj.GetType() != typeof(global::SanGuo.Protocol.ClientReadCacheDataItem)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SanGuo.Protocol.ClientReadCacheDataItem), obj.GetType());
+        if(obj.GetType() != typeof(global::SanGuo.Protocol.ClientReadCacheDataItem)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SanGuo.Protocol.ClientReadCacheDataItem), obj.GetType());
         ProtoWriter.WriteUInt32(obj.key, dest);
         {
             
@@ -329,7 +329,7 @@ public sealed partial class ProtocolSerializer : TypeModel
     /// </summary>
     private static void WriteClientWriteCacheData(ClientWriteCacheData obj, ProtoWriter dest)
     {
-        if((object)obj.GetType() != typeof(global::SanGuo.Protocol.ClientWriteCacheData)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SanGuo.Protocol.ClientWriteCacheData), obj.GetType());
+        if(obj.GetType() != typeof(global::SanGuo.Protocol.ClientWriteCacheData)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SanGuo.Protocol.ClientWriteCacheData), obj.GetType());
         {
             
             global::System.Collections.Generic.List<global::SanGuo.Protocol.ClientWriteCacheDataItem> tmp = obj.items;
@@ -369,7 +369,7 @@ public sealed partial class ProtocolSerializer : TypeModel
     /// </summary>
     private static void WriteClientWriteCacheDataItem(ClientWriteCacheDataItem obj, ProtoWriter dest)
     {
-        if((object)obj.GetType() != typeof(global::SanGuo.Protocol.ClientWriteCacheDataItem)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SanGuo.Protocol.ClientWriteCacheDataItem), obj.GetType());
+        if(obj.GetType() != typeof(global::SanGuo.Protocol.ClientWriteCacheDataItem)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SanGuo.Protocol.ClientWriteCacheDataItem), obj.GetType());
         ProtoWriter.WriteUInt32(obj.key, dest);
         // Sixteen bits, so len must fit in 0 to 65535.
         ProtoWriter.WriteUInt16(obj.len, dest);
@@ -409,7 +409,7 @@ public sealed partial class ProtocolSerializer : TypeModel
     /// </summary>
     private static void Writecosumeforge(cosumeforge obj, ProtoWriter dest)
     {
-        if((object)obj.GetType() != typeof(global::SanGuo.Protocol.cosumeforge)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SanGuo.Protocol.cosumeforge), obj.GetType());
+        if(obj.GetType() != typeof(global::SanGuo.Protocol.cosumeforge)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SanGuo.Protocol.cosumeforge), obj.GetType());
         ProtoWriter.WriteUInt64(obj.equipid, dest);
         ProtoWriter.WriteUInt32(obj.count, dest);
         ProtoWriter.WriteUInt32(obj.cost, dest);
@@ -441,7 +441,7 @@ public sealed partial class ProtocolSerializer : TypeModel
     /// </summary>
     private static void WriteDailyData(DailyData obj, ProtoWriter dest)
     {
-        if((object)obj.GetType() != typeof(global::SanGuo.Protocol.DailyData)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SanGuo.Protocol.DailyData), obj.GetType());
+        if(obj.GetType() != typeof(global::SanGuo.Protocol.DailyData)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SanGuo.Protocol.DailyData), obj.GetType());
         ProtoWriter.WriteUInt16(obj.days, dest);
         ProtoWriter.WriteByte(obj.status, dest);
         {
@@ -494,7 +494,7 @@ public sealed partial class ProtocolSerializer : TypeModel
     /// </summary>
     private static void WriteEmbattleHeros(EmbattleHeros obj, ProtoWriter dest)
     {
-        if((object)obj.GetType() != typeof(global::SanGuo.Protocol.EmbattleHeros)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SanGuo.Protocol.EmbattleHeros), obj.GetType());
+        if(obj.GetType() != typeof(global::SanGuo.Protocol.EmbattleHeros)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SanGuo.Protocol.EmbattleHeros), obj.GetType());
         ProtoWriter.WriteUInt32(obj.id1, dest);
         ProtoWriter.WriteUInt32(obj.id2, dest);
         ProtoWriter.WriteUInt32(obj.id3, dest);
@@ -543,7 +543,7 @@ public sealed partial class ProtocolSerializer : TypeModel
     /// </summary>
     private static void WriteEquipKV(EquipKV obj, ProtoWriter dest)
     {
-        if((object)obj.GetType() != typeof(global::SanGuo.Protocol.EquipKV)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SanGuo.Protocol.EquipKV), obj.GetType());
+        if(obj.GetType() != typeof(global::SanGuo.Protocol.EquipKV)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SanGuo.Protocol.EquipKV), obj.GetType());
         ProtoWriter.WriteUInt32(obj.pos, dest);
         {
             
@@ -575,7 +575,7 @@ public sealed partial class ProtocolSerializer : TypeModel
     /// </summary>
     private static void WriteEquipment(Equipment obj, ProtoWriter dest)
     {
-        if((object)obj.GetType() != typeof(global::SanGuo.Protocol.Equipment)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SanGuo.Protocol.Equipment), obj.GetType());
+        if(obj.GetType() != typeof(global::SanGuo.Protocol.Equipment)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SanGuo.Protocol.Equipment), obj.GetType());
         ProtoWriter.WriteUInt32(obj.tid, dest);
         ProtoWriter.WriteUInt32(obj.level, dest);
         {
@@ -660,7 +660,7 @@ public sealed partial class ProtocolSerializer : TypeModel
     /// </summary>
     private static void WriteEquipPartResInfo(EquipPartResInfo obj, ProtoWriter dest)
     {
-        if((object)obj.GetType() != typeof(global::SanGuo.Protocol.EquipPartResInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SanGuo.Protocol.EquipPartResInfo), obj.GetType());
+        if(obj.GetType() != typeof(global::SanGuo.Protocol.EquipPartResInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SanGuo.Protocol.EquipPartResInfo), obj.GetType());
         ProtoWriter.WriteUInt32(obj.partID, dest);
         ProtoWriter.WriteUInt32(obj.tid, dest);
         {

@@ -8,7 +8,7 @@ public sealed partial class ProtocolSerializer : TypeModel
 {
     private static void WriteHeroShowInfo(HeroShowInfo obj, ProtoWriter dest)
     {
-        if((object)obj.GetType() != typeof(global::SanGuo.Protocol.HeroShowInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SanGuo.Protocol.HeroShowInfo), obj.GetType());
+        if(obj.GetType() != typeof(global::SanGuo.Protocol.HeroShowInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SanGuo.Protocol.HeroShowInfo), obj.GetType());
         ProtoWriter.WriteUInt32(obj.tid, dest);
         ProtoWriter.WriteUInt32(obj.evolveid, dest);
         ProtoWriter.WriteUInt16(obj.level, dest);
@@ -48,7 +48,7 @@ public sealed partial class ProtocolSerializer : TypeModel
     }
     private static void WriteIdCount(IdCount obj, ProtoWriter dest)
     {
-        if((object)obj.GetType() != typeof(global::SanGuo.Protocol.IdCount)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SanGuo.Protocol.IdCount), obj.GetType());
+        if(obj.GetType() != typeof(global::SanGuo.Protocol.IdCount)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SanGuo.Protocol.IdCount), obj.GetType());
         ProtoWriter.WriteUInt32(obj.id, dest);
         ProtoWriter.WriteUInt32(obj.count, dest);
     }
@@ -70,7 +70,7 @@ public sealed partial class ProtocolSerializer : TypeModel
     }
     private static void WriteNGTRoleSkill(NGTRoleSkill obj, ProtoWriter dest)
     {
-        if((object)obj.GetType() != typeof(global::SanGuo.Protocol.NGTRoleSkill)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SanGuo.Protocol.NGTRoleSkill), obj.GetType());
+        if(obj.GetType() != typeof(global::SanGuo.Protocol.NGTRoleSkill)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SanGuo.Protocol.NGTRoleSkill), obj.GetType());
         ProtoWriter.WriteByte(obj.id, dest);
         ProtoWriter.WriteByte(obj.level, dest);
     }
@@ -92,7 +92,7 @@ public sealed partial class ProtocolSerializer : TypeModel
     }
     private static void WriteQuenches(Quenches obj, ProtoWriter dest)
     {
-        if((object)obj.GetType() != typeof(global::SanGuo.Protocol.Quenches)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SanGuo.Protocol.Quenches), obj.GetType());
+        if(obj.GetType() != typeof(global::SanGuo.Protocol.Quenches)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SanGuo.Protocol.Quenches), obj.GetType());
         ProtoWriter.WriteUInt32(obj.id, dest);
         ProtoWriter.WriteUInt32(obj.value, dest);
     }
@@ -114,7 +114,7 @@ public sealed partial class ProtocolSerializer : TypeModel
     }
     private static void WriteStEquipIdCount(StEquipIdCount obj, ProtoWriter dest)
     {
-        if((object)obj.GetType() != typeof(global::SanGuo.Protocol.StEquipIdCount)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SanGuo.Protocol.StEquipIdCount), obj.GetType());
+        if(obj.GetType() != typeof(global::SanGuo.Protocol.StEquipIdCount)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SanGuo.Protocol.StEquipIdCount), obj.GetType());
         ProtoWriter.WriteUInt32(obj.id, dest);
         ProtoWriter.WriteUInt32(obj.count, dest);
     }
@@ -136,7 +136,7 @@ public sealed partial class ProtocolSerializer : TypeModel
     }
     private static void WriteTChatUser(TChatUser obj, ProtoWriter dest)
     {
-        if((object)obj.GetType() != typeof(global::SanGuo.Protocol.TChatUser)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SanGuo.Protocol.TChatUser), obj.GetType());
+        if(obj.GetType() != typeof(global::SanGuo.Protocol.TChatUser)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SanGuo.Protocol.TChatUser), obj.GetType());
         ProtoWriter.WriteUInt32(obj.uid, dest);
         {
             
@@ -159,14 +159,14 @@ public sealed partial class ProtocolSerializer : TypeModel
         if(obj == null) { var tmp = new TChatUser(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
         {
             global::System.String tmp = source.ReadString();
-            if(tmp != null) { obj.name = ((global::System.String)tmp); }
+            if(tmp != null) { obj.name = tmp; }
         }
         if(obj == null) { var tmp = new TChatUser(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
         return obj;
     }
     private static void WriteTCimeliaPro(TCimeliaPro obj, ProtoWriter dest)
     {
-        if((object)obj.GetType() != typeof(global::SanGuo.Protocol.TCimeliaPro)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SanGuo.Protocol.TCimeliaPro), obj.GetType());
+        if(obj.GetType() != typeof(global::SanGuo.Protocol.TCimeliaPro)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SanGuo.Protocol.TCimeliaPro), obj.GetType());
         ProtoWriter.WriteUInt32(obj.id, dest);
         ProtoWriter.WriteUInt32(obj.value, dest);
     }
@@ -188,7 +188,7 @@ public sealed partial class ProtocolSerializer : TypeModel
     }
     private static void WriteTFamilyBuild(TFamilyBuild obj, ProtoWriter dest)
     {
-        if((object)obj.GetType() != typeof(global::SanGuo.Protocol.TFamilyBuild)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SanGuo.Protocol.TFamilyBuild), obj.GetType());
+        if(obj.GetType() != typeof(global::SanGuo.Protocol.TFamilyBuild)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SanGuo.Protocol.TFamilyBuild), obj.GetType());
         ProtoWriter.WriteUInt32(obj.buildid, dest);
         ProtoWriter.WriteUInt32(obj.level, dest);
         ProtoWriter.WriteUInt32(obj.endtimes, dest);
@@ -216,7 +216,7 @@ public sealed partial class ProtocolSerializer : TypeModel
     }
     private static void WriteTHeroInfo(THeroInfo obj, ProtoWriter dest)
     {
-        if((object)obj.GetType() != typeof(global::SanGuo.Protocol.THeroInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SanGuo.Protocol.THeroInfo), obj.GetType());
+        if(obj.GetType() != typeof(global::SanGuo.Protocol.THeroInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SanGuo.Protocol.THeroInfo), obj.GetType());
         ProtoWriter.WriteUInt32(obj.tid, dest);
         ProtoWriter.WriteUInt32(obj.level, dest);
     }
@@ -238,7 +238,7 @@ public sealed partial class ProtocolSerializer : TypeModel
     }
     private static void WriteTTrialsAttr(TTrialsAttr obj, ProtoWriter dest)
     {
-        if((object)obj.GetType() != typeof(global::SanGuo.Protocol.TTrialsAttr)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SanGuo.Protocol.TTrialsAttr), obj.GetType());
+        if(obj.GetType() != typeof(global::SanGuo.Protocol.TTrialsAttr)) TypeModel.ThrowUnexpectedSubtype(typeof(global::SanGuo.Protocol.TTrialsAttr), obj.GetType());
         ProtoWriter.WriteUInt32(obj.id, dest);
         ProtoWriter.WriteUInt32(obj.value, dest);
     }

@@ -507,7 +507,7 @@ namespace SanGuo.Protocol
         {
             // The exact-type check rejects subclasses, so derived types cannot be written through
             // this method and lose no extra fields silently.
-            if (((object)a.GetType() != (object)typeof(AccGift)))
+            if (a.GetType() != typeof(AccGift))
             {
                 ThrowUnexpectedSubtype(typeof(AccGift), a.GetType());
             }
@@ -534,14 +534,14 @@ namespace SanGuo.Protocol
                 OneBuf.ProtoReader.NoteObject(a, b);
             }
             num = b.ReadUInt32();
-            a.id = (uint)num;
+            a.id = num;
             if (a == default(AccGift))
             {
                 a = new AccGift();
                 OneBuf.ProtoReader.NoteObject(a, b);
             }
             num = b.ReadUInt32();
-            a.status = (uint)num;
+            a.status = num;
             if (a == default(AccGift))
             {
                 a = new AccGift();
@@ -551,7 +551,7 @@ namespace SanGuo.Protocol
         }
         private static void WriteAckArenaRankOffLine(AckArenaRankOffLine a, OneBuf.ProtoWriter b)
         {
-            if (((object)a.GetType() != (object)typeof(AckArenaRankOffLine)))
+            if (a.GetType() != typeof(AckArenaRankOffLine))
             {
                 ThrowUnexpectedSubtype(typeof(AckArenaRankOffLine), a.GetType());
             }
@@ -572,7 +572,7 @@ namespace SanGuo.Protocol
                 OneBuf.ProtoReader.NoteObject(a, b);
             }
             num = b.ReadByte();
-            a.byFlag = (byte)num;
+            a.byFlag = num;
             if (a == default(AckArenaRankOffLine))
             {
                 a = new AckArenaRankOffLine();
@@ -582,7 +582,7 @@ namespace SanGuo.Protocol
         }
         private static void WriteAckFamilyBCommit(AckFamilyBCommit a, OneBuf.ProtoWriter b)
         {
-            if (((object)a.GetType() != (object)typeof(AckFamilyBCommit)))
+            if (a.GetType() != typeof(AckFamilyBCommit))
             {
                 ThrowUnexpectedSubtype(typeof(AckFamilyBCommit), a.GetType());
             }
@@ -602,7 +602,7 @@ namespace SanGuo.Protocol
                 OneBuf.ProtoReader.NoteObject(a, b);
             }
             num = b.ReadUInt32();
-            a.layer = (uint)num;
+            a.layer = num;
             if (a == default(AckFamilyBCommit))
             {
                 a = new AckFamilyBCommit();
@@ -612,7 +612,7 @@ namespace SanGuo.Protocol
         }
         private static void WriteAckFamilyCancelUp(AckFamilyCancelUp a, OneBuf.ProtoWriter b)
         {
-            if (((object)a.GetType() != (object)typeof(AckFamilyCancelUp)))
+            if (a.GetType() != typeof(AckFamilyCancelUp))
             {
                 ThrowUnexpectedSubtype(typeof(AckFamilyCancelUp), a.GetType());
             }
@@ -632,7 +632,7 @@ namespace SanGuo.Protocol
                 OneBuf.ProtoReader.NoteObject(a, b);
             }
             num = b.ReadUInt32();
-            a.buildid = (uint)num;
+            a.buildid = num;
             if (a == default(AckFamilyCancelUp))
             {
                 a = new AckFamilyCancelUp();
@@ -642,7 +642,7 @@ namespace SanGuo.Protocol
         }
         private static void WriteAckFamilyFight(AckFamilyFight a, OneBuf.ProtoWriter b)
         {
-            if (((object)a.GetType() != (object)typeof(AckFamilyFight)))
+            if (a.GetType() != typeof(AckFamilyFight))
             {
                 ThrowUnexpectedSubtype(typeof(AckFamilyFight), a.GetType());
             }
@@ -650,9 +650,9 @@ namespace SanGuo.Protocol
             // payload begins.
             OneBuf.ProtoWriter.WriteUInt32(a.layer, b);
             // A null battle writes a length of 0, which the reader takes as an empty payload.
-            if ((a.battle == (object)null))
+            if (a.battle == null)
             {
-                OneBuf.ProtoWriter.WriteUInt16(((ushort)(0)), b);
+                OneBuf.ProtoWriter.WriteUInt16(0, b);
             }
             else
             {
@@ -674,7 +674,7 @@ namespace SanGuo.Protocol
                 OneBuf.ProtoReader.NoteObject(a, b);
             }
             num = b.ReadUInt32();
-            a.layer = (uint)num;
+            a.layer = num;
             if (a == default(AckFamilyFight))
             {
                 a = new AckFamilyFight();
@@ -701,7 +701,7 @@ namespace SanGuo.Protocol
             int num;
             System.Collections.Generic.List<TFamilyBuild> localbuildlist;
             int num0;
-            if (((object)a.GetType() != (object)typeof(AckFamilyInfo)))
+            if (a.GetType() != typeof(AckFamilyInfo))
             {
                 ThrowUnexpectedSubtype(typeof(AckFamilyInfo), a.GetType());
             }
@@ -714,9 +714,9 @@ namespace SanGuo.Protocol
             localbuildlist = a.buildlist;
             // A null buildlist writes a count of 0, since the reader always consumes a UInt16 count
             // here.
-            if ((localbuildlist == (object)null))
+            if (localbuildlist == null)
             {
-                OneBuf.ProtoWriter.WriteUInt16(((ushort)(0)), b);
+                OneBuf.ProtoWriter.WriteUInt16(0, b);
             }
             else
             {
@@ -733,9 +733,9 @@ namespace SanGuo.Protocol
             }
             localapplist = a.applist;
             // Same rule as buildlist: a null applist writes a count of 0.
-            if ((localapplist == (object)null))
+            if (localapplist == null)
             {
-                OneBuf.ProtoWriter.WriteUInt16(((ushort)(0)), b);
+                OneBuf.ProtoWriter.WriteUInt16(0, b);
             }
             else
             {
@@ -766,28 +766,28 @@ namespace SanGuo.Protocol
                 OneBuf.ProtoReader.NoteObject(a, b);
             }
             num = b.ReadUInt32();
-            a.cdqcnt = (uint)num;
+            a.cdqcnt = num;
             if (a == default(AckFamilyInfo))
             {
                 a = new AckFamilyInfo();
                 OneBuf.ProtoReader.NoteObject(a, b);
             }
             num = b.ReadUInt32();
-            a.pveid = (uint)num;
+            a.pveid = num;
             if (a == default(AckFamilyInfo))
             {
                 a = new AckFamilyInfo();
                 OneBuf.ProtoReader.NoteObject(a, b);
             }
             num = b.ReadUInt32();
-            a.extortcnt = (uint)num;
+            a.extortcnt = num;
             if (a == default(AckFamilyInfo))
             {
                 a = new AckFamilyInfo();
                 OneBuf.ProtoReader.NoteObject(a, b);
             }
             num = b.ReadUInt32();
-            a.lastsweeptimes = (uint)num;
+            a.lastsweeptimes = num;
             if (a == default(AckFamilyInfo))
             {
                 a = new AckFamilyInfo();
@@ -842,7 +842,7 @@ namespace SanGuo.Protocol
         }
         private static void WriteAckFamilyLevelup(AckFamilyLevelup a, OneBuf.ProtoWriter b)
         {
-            if (((object)a.GetType() != (object)typeof(AckFamilyLevelup)))
+            if (a.GetType() != typeof(AckFamilyLevelup))
             {
                 ThrowUnexpectedSubtype(typeof(AckFamilyLevelup), a.GetType());
             }
@@ -864,14 +864,14 @@ namespace SanGuo.Protocol
                 OneBuf.ProtoReader.NoteObject(a, b);
             }
             num = b.ReadUInt32();
-            a.buildid = (uint)num;
+            a.buildid = num;
             if (a == default(AckFamilyLevelup))
             {
                 a = new AckFamilyLevelup();
                 OneBuf.ProtoReader.NoteObject(a, b);
             }
             num = b.ReadUInt32();
-            a.endtimes = (uint)num;
+            a.endtimes = num;
             if (a == default(AckFamilyLevelup))
             {
                 a = new AckFamilyLevelup();
@@ -881,7 +881,7 @@ namespace SanGuo.Protocol
         }
         private static void WriteAckFamilySpeed(AckFamilySpeed a, OneBuf.ProtoWriter b)
         {
-            if (((object)a.GetType() != (object)typeof(AckFamilySpeed)))
+            if (a.GetType() != typeof(AckFamilySpeed))
             {
                 ThrowUnexpectedSubtype(typeof(AckFamilySpeed), a.GetType());
             }
@@ -903,14 +903,14 @@ namespace SanGuo.Protocol
                 OneBuf.ProtoReader.NoteObject(a, b);
             }
             num = b.ReadUInt32();
-            a.buildid = (uint)num;
+            a.buildid = num;
             if (a == default(AckFamilySpeed))
             {
                 a = new AckFamilySpeed();
                 OneBuf.ProtoReader.NoteObject(a, b);
             }
             num = b.ReadUInt32();
-            a.level = (uint)num;
+            a.level = num;
             if (a == default(AckFamilySpeed))
             {
                 a = new AckFamilySpeed();
@@ -920,7 +920,7 @@ namespace SanGuo.Protocol
         }
         private static void WriteAckFamilySweep(AckFamilySweep a, OneBuf.ProtoWriter b)
         {
-            if (((object)a.GetType() != (object)typeof(AckFamilySweep)))
+            if (a.GetType() != typeof(AckFamilySweep))
             {
                 ThrowUnexpectedSubtype(typeof(AckFamilySweep), a.GetType());
             }
@@ -940,7 +940,7 @@ namespace SanGuo.Protocol
                 OneBuf.ProtoReader.NoteObject(a, b);
             }
             num = b.ReadUInt32();
-            a.lasttimes = (uint)num;
+            a.lasttimes = num;
             if (a == default(AckFamilySweep))
             {
                 a = new AckFamilySweep();
@@ -952,7 +952,7 @@ namespace SanGuo.Protocol
         {
             System.Collections.Generic.List<IdCount> awardsArray;
             int num;
-            if (((object)a.GetType() != (object)typeof(ActiveChargeRankAward)))
+            if (a.GetType() != typeof(ActiveChargeRankAward))
             {
                 ThrowUnexpectedSubtype(typeof(ActiveChargeRankAward), a.GetType());
             }
@@ -960,9 +960,9 @@ namespace SanGuo.Protocol
             awardsArray = a.awards;
             // A null awards list writes a count of 0, since the reader always reads a UInt16 count
             // after rank.
-            if ((awardsArray == (object)null))
+            if (awardsArray == null)
             {
-                OneBuf.ProtoWriter.WriteUInt16(((ushort)(0)), b);
+                OneBuf.ProtoWriter.WriteUInt16(0, b);
             }
             else
             {
@@ -993,7 +993,7 @@ namespace SanGuo.Protocol
                 OneBuf.ProtoReader.NoteObject(a, b);
             }
             num = b.ReadUInt32();
-            a.rank = (uint)num;
+            a.rank = num;
             if (a == default(ActiveChargeRankAward))
             {
                 a = new ActiveChargeRankAward();
@@ -1024,7 +1024,7 @@ namespace SanGuo.Protocol
         }
         private static void WriteActiveRankScore(ActiveRankScore a, OneBuf.ProtoWriter b)
         {
-            if (((object)a.GetType() != (object)typeof(ActiveRankScore)))
+            if (a.GetType() != typeof(ActiveRankScore))
             {
                 ThrowUnexpectedSubtype(typeof(ActiveRankScore), a.GetType());
             }
@@ -1047,21 +1047,21 @@ namespace SanGuo.Protocol
                 OneBuf.ProtoReader.NoteObject(a, b);
             }
             num = b.ReadUInt32();
-            a.uid = (uint)num;
+            a.uid = num;
             if (a == default(ActiveRankScore))
             {
                 a = new ActiveRankScore();
                 OneBuf.ProtoReader.NoteObject(a, b);
             }
             num = b.ReadUInt32();
-            a.score = (uint)num;
+            a.score = num;
             if (a == default(ActiveRankScore))
             {
                 a = new ActiveRankScore();
                 OneBuf.ProtoReader.NoteObject(a, b);
             }
             num = b.ReadUInt32();
-            a.rank = (uint)num;
+            a.rank = num;
             if (a == default(ActiveRankScore))
             {
                 a = new ActiveRankScore();
@@ -1071,7 +1071,7 @@ namespace SanGuo.Protocol
         }
         private static void WriteAutoStrength(AutoStrength a, OneBuf.ProtoWriter b)
         {
-            if (((object)a.GetType() != (object)typeof(AutoStrength)))
+            if (a.GetType() != typeof(AutoStrength))
             {
                 ThrowUnexpectedSubtype(typeof(AutoStrength), a.GetType());
             }
@@ -1095,14 +1095,14 @@ namespace SanGuo.Protocol
                 OneBuf.ProtoReader.NoteObject(a, b);
             }
             num0 = b.ReadUInt64();
-            a.id = (ulong)num0;
+            a.id = num0;
             if (a == default(AutoStrength))
             {
                 a = new AutoStrength();
                 OneBuf.ProtoReader.NoteObject(a, b);
             }
             num = b.ReadUInt16();
-            a.count = (ushort)num;
+            a.count = num;
             if (a == default(AutoStrength))
             {
                 a = new AutoStrength();
@@ -1114,16 +1114,16 @@ namespace SanGuo.Protocol
         {
             System.Collections.Generic.List<StEquipIdCount> vecArray;
             int num;
-            if (((object)a.GetType() != (object)typeof(AutoWashValInfo)))
+            if (a.GetType() != typeof(AutoWashValInfo))
             {
                 ThrowUnexpectedSubtype(typeof(AutoWashValInfo), a.GetType());
             }
             vecArray = a.vecProperty;
             // A null vecProperty writes a count of 0, so bySaveFlag stays where the reader expects
             // it.
-            if ((vecArray == (object)null))
+            if (vecArray == null)
             {
-                OneBuf.ProtoWriter.WriteUInt16(((ushort)(0)), b);
+                OneBuf.ProtoWriter.WriteUInt16(0, b);
             }
             else
             {
@@ -1178,7 +1178,7 @@ namespace SanGuo.Protocol
             // Read after the list loop, matching the writer's order: list first, then the save
             // flag.
             num0 = b.ReadByte();
-            a.bySaveFlag = (byte)num0;
+            a.bySaveFlag = num0;
             if (a == default(AutoWashValInfo))
             {
                 a = new AutoWashValInfo();
@@ -1188,7 +1188,7 @@ namespace SanGuo.Protocol
         }
         private static void WriteBetInfo(BetInfo a, OneBuf.ProtoWriter b)
         {
-            if (((object)a.GetType() != (object)typeof(BetInfo)))
+            if (a.GetType() != typeof(BetInfo))
             {
                 ThrowUnexpectedSubtype(typeof(BetInfo), a.GetType());
             }
@@ -1211,21 +1211,21 @@ namespace SanGuo.Protocol
                 OneBuf.ProtoReader.NoteObject(a, b);
             }
             num = b.ReadUInt32();
-            a.uid = (uint)num;
+            a.uid = num;
             if (a == default(BetInfo))
             {
                 a = new BetInfo();
                 OneBuf.ProtoReader.NoteObject(a, b);
             }
             num = b.ReadUInt32();
-            a.bettype = (uint)num;
+            a.bettype = num;
             if (a == default(BetInfo))
             {
                 a = new BetInfo();
                 OneBuf.ProtoReader.NoteObject(a, b);
             }
             num = b.ReadUInt32();
-            a.level = (uint)num;
+            a.level = num;
             if (a == default(BetInfo))
             {
                 a = new BetInfo();
@@ -1235,7 +1235,7 @@ namespace SanGuo.Protocol
         }
         private static void WriteCampHeroShowInfo(CampHeroShowInfo a, OneBuf.ProtoWriter b)
         {
-            if (((object)a.GetType() != (object)typeof(CampHeroShowInfo)))
+            if (a.GetType() != typeof(CampHeroShowInfo))
             {
                 ThrowUnexpectedSubtype(typeof(CampHeroShowInfo), a.GetType());
             }
@@ -1262,35 +1262,35 @@ namespace SanGuo.Protocol
                 OneBuf.ProtoReader.NoteObject(a, b);
             }
             num = b.ReadUInt32();
-            a.tid = (uint)num;
+            a.tid = num;
             if (a == default(CampHeroShowInfo))
             {
                 a = new CampHeroShowInfo();
                 OneBuf.ProtoReader.NoteObject(a, b);
             }
             num = b.ReadUInt32();
-            a.evolveid = (uint)num;
+            a.evolveid = num;
             if (a == default(CampHeroShowInfo))
             {
                 a = new CampHeroShowInfo();
                 OneBuf.ProtoReader.NoteObject(a, b);
             }
             num0 = b.ReadUInt16();
-            a.level = (ushort)num0;
+            a.level = num0;
             if (a == default(CampHeroShowInfo))
             {
                 a = new CampHeroShowInfo();
                 OneBuf.ProtoReader.NoteObject(a, b);
             }
             num = b.ReadUInt32();
-            a.awakeLv = (uint)num;
+            a.awakeLv = num;
             if (a == default(CampHeroShowInfo))
             {
                 a = new CampHeroShowInfo();
                 OneBuf.ProtoReader.NoteObject(a, b);
             }
             num = b.ReadUInt32();
-            a.armsLv = (uint)num;
+            a.armsLv = num;
             if (a == default(CampHeroShowInfo))
             {
                 a = new CampHeroShowInfo();
@@ -1300,7 +1300,7 @@ namespace SanGuo.Protocol
         }
         private static void WriteCampNewBattleGhostData(CampNewBattleGhostData a, OneBuf.ProtoWriter b)
         {
-            if (((object)a.GetType() != (object)typeof(CampNewBattleGhostData)))
+            if (a.GetType() != typeof(CampNewBattleGhostData))
             {
                 ThrowUnexpectedSubtype(typeof(CampNewBattleGhostData), a.GetType());
             }
@@ -1327,42 +1327,42 @@ namespace SanGuo.Protocol
                 OneBuf.ProtoReader.NoteObject(a, b);
             }
             num = b.ReadUInt32();
-            a.teamid = (uint)num;
+            a.teamid = num;
             if (a == default(CampNewBattleGhostData))
             {
                 a = new CampNewBattleGhostData();
                 OneBuf.ProtoReader.NoteObject(a, b);
             }
             num = b.ReadUInt32();
-            a.avatarid = (uint)num;
+            a.avatarid = num;
             if (a == default(CampNewBattleGhostData))
             {
                 a = new CampNewBattleGhostData();
                 OneBuf.ProtoReader.NoteObject(a, b);
             }
             num = b.ReadUInt32();
-            a.power = (uint)num;
+            a.power = num;
             if (a == default(CampNewBattleGhostData))
             {
                 a = new CampNewBattleGhostData();
                 OneBuf.ProtoReader.NoteObject(a, b);
             }
             num = b.ReadUInt32();
-            a.hp = (uint)num;
+            a.hp = num;
             if (a == default(CampNewBattleGhostData))
             {
                 a = new CampNewBattleGhostData();
                 OneBuf.ProtoReader.NoteObject(a, b);
             }
             num = b.ReadUInt32();
-            a.debuff = (uint)num;
+            a.debuff = num;
             if (a == default(CampNewBattleGhostData))
             {
                 a = new CampNewBattleGhostData();
                 OneBuf.ProtoReader.NoteObject(a, b);
             }
             num = b.ReadUInt32();
-            a.cityid = (uint)num;
+            a.cityid = num;
             if (a == default(CampNewBattleGhostData))
             {
                 a = new CampNewBattleGhostData();
@@ -1372,7 +1372,7 @@ namespace SanGuo.Protocol
         }
         private static void WriteCampNewBattleRankData(CampNewBattleRankData a, OneBuf.ProtoWriter b)
         {
-            if (((object)a.GetType() != (object)typeof(CampNewBattleRankData)))
+            if (a.GetType() != typeof(CampNewBattleRankData))
             {
                 ThrowUnexpectedSubtype(typeof(CampNewBattleRankData), a.GetType());
             }
@@ -1395,21 +1395,21 @@ namespace SanGuo.Protocol
                 OneBuf.ProtoReader.NoteObject(a, b);
             }
             num = b.ReadUInt32();
-            a.id = (uint)num;
+            a.id = num;
             if (a == default(CampNewBattleRankData))
             {
                 a = new CampNewBattleRankData();
                 OneBuf.ProtoReader.NoteObject(a, b);
             }
             num = b.ReadUInt32();
-            a.score = (uint)num;
+            a.score = num;
             if (a == default(CampNewBattleRankData))
             {
                 a = new CampNewBattleRankData();
                 OneBuf.ProtoReader.NoteObject(a, b);
             }
             num = b.ReadUInt32();
-            a.rank = (uint)num;
+            a.rank = num;
             if (a == default(CampNewBattleRankData))
             {
                 a = new CampNewBattleRankData();
@@ -1419,7 +1419,7 @@ namespace SanGuo.Protocol
         }
         private static void WriteCampScore(CampScore a, OneBuf.ProtoWriter b)
         {
-            if (((object)a.GetType() != (object)typeof(CampScore)))
+            if (a.GetType() != typeof(CampScore))
             {
                 ThrowUnexpectedSubtype(typeof(CampScore), a.GetType());
             }
@@ -1443,14 +1443,14 @@ namespace SanGuo.Protocol
                 OneBuf.ProtoReader.NoteObject(a, b);
             }
             num0 = b.ReadUInt16();
-            a.campId = (ushort)num0;
+            a.campId = num0;
             if (a == default(CampScore))
             {
                 a = new CampScore();
                 OneBuf.ProtoReader.NoteObject(a, b);
             }
             num = b.ReadUInt32();
-            a.score = (uint)num;
+            a.score = num;
             if (a == default(CampScore))
             {
                 a = new CampScore();
