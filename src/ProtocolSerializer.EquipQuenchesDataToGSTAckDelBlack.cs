@@ -172,11 +172,11 @@ namespace SanGuo.Protocol
 				instance = __instanceRef_1;
 			}
 
-			String __assignedVariable = source.ReadString();
+			String _attackerName = source.ReadString();
 			// A null string from the reader leaves the existing name unchanged.
-			if (__assignedVariable != null)
+			if (_attackerName != null)
 			{
-				instance.attackerName = __assignedVariable;
+				instance.attackerName = _attackerName;
 			}
 
 			if (instance == null)
@@ -194,10 +194,10 @@ namespace SanGuo.Protocol
 				instance = __instanceRef_3;
 			}
 
-			String __assignedVariable_0 = source.ReadString();
-			if (__assignedVariable_0 != null)
+			String _defenderName = source.ReadString();
+			if (_defenderName != null)
 			{
-				instance.defenderName = __assignedVariable_0;
+				instance.defenderName = _defenderName;
 			}
 
 			if (instance == null)
@@ -299,10 +299,10 @@ namespace SanGuo.Protocol
 
 			// The existing heros object is passed in so that ReadEmbattleHeros can fill it. It is
 			// replaced only when a non-null result comes back.
-			EmbattleHeros __assignedVariable = ReadEmbattleHeros(instance.heros, source);
-			if (__assignedVariable != null)
+			EmbattleHeros _heros = ReadEmbattleHeros(instance.heros, source);
+			if (_heros != null)
 			{
-				instance.heros = __assignedVariable;
+				instance.heros = _heros;
 			}
 
 			if (instance == null)
@@ -791,10 +791,10 @@ namespace SanGuo.Protocol
 				instance = __instanceRef_0;
 			}
 
-			TChatUser __assignedVariable = ReadTChatUser(instance.user, source);
-			if (__assignedVariable != null)
+			TChatUser _user = ReadTChatUser(instance.user, source);
+			if (_user != null)
 			{
-				instance.user = __assignedVariable;
+				instance.user = _user;
 			}
 
 			if (instance == null)
@@ -861,10 +861,10 @@ namespace SanGuo.Protocol
 
 			// AppendBytes is given the current battle array, and the result is stored only when it
 			// is non-null.
-			Byte[] __assignedVariable = ProtoReader.AppendBytes(instance.battle, source);
-			if (__assignedVariable != null)
+			Byte[] _battle = ProtoReader.AppendBytes(instance.battle, source);
+			if (_battle != null)
 			{
-				instance.battle = __assignedVariable;
+				instance.battle = _battle;
 			}
 
 			if (instance == null)
@@ -1077,10 +1077,10 @@ namespace SanGuo.Protocol
 				instance = __instanceRef_0;
 			}
 
-			TChatUser __assignedVariable = ReadTChatUser(instance.user, source);
-			if (__assignedVariable != null)
+			TChatUser _user = ReadTChatUser(instance.user, source);
+			if (_user != null)
 			{
-				instance.user = __assignedVariable;
+				instance.user = _user;
 			}
 
 			if (instance == null)
@@ -1107,10 +1107,10 @@ namespace SanGuo.Protocol
 				instance = __instanceRef_3;
 			}
 
-			String __assignedVariable_0 = source.ReadString();
-			if (__assignedVariable_0 != null)
+			String _name = source.ReadString();
+			if (_name != null)
 			{
-				instance.name = __assignedVariable_0;
+				instance.name = _name;
 			}
 
 			if (instance == null)
